@@ -1,0 +1,58 @@
+using Android.Content;
+using Android.Views;
+using Android.Webkit;
+using Microsoft.Maui.ApplicationModel;
+using BraveVio.Helpers;
+using System;
+
+namespace BraveVio.Platforms.Android.Handlers
+{
+    class MyWebChromeClient : WebChromeClient
+    {
+        public static IValueCallback? message;
+        public static int filechooser = 1;
+
+        public override bool OnShowFileChooser(global::Android.Webkit.WebView webView, IValueCallback filePathCallback, FileChooserParams fileChooserParams)
+        {
+            try
+            {
+                Intent intent = new Intent(Intent.ActionGetContent);
+                intent.AddCategory(Intent.CategoryOpenable);
+                intent.SetType("*/*");
+                Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.StartActivityForResult(Intent.CreateChooser(intent, "File Chooser"), filechooser);
+                message = filePathCallback;
+
+                return true;
+            }
+            catch (Exception E)
+            {
+                Console.WriteLine("filechooser error: " + E.Message);
+                return false;
+            }
+        }
+
+        public override void OnPermissionRequest(PermissionRequest? request)
+        {
+            Console.WriteLine("OnPermissionRequest called");
+            if (request?.GetResources() is not null)
+            {
+                Console.WriteLine("Permission resources Requested :  " + string.Join(", ", request?.GetResources()));
+
+                foreach (var resource in request?.GetResources())
+                {
+                    Console.WriteLine("Processing resource: " + resource);
+                    // Handle camera permission requests from webview
+                    if (resource.Equals(PermissionRequest.ResourceVideoCapture, StringComparison.OrdinalIgnoreCase))
+                    {
+                        Console.WriteLine("Camera permission requested by webview - granting immediately");
+                        request?.Grant(request?.GetResources());
+                        return;
+                    }
+                }
+            }
+
+            Console.WriteLine("No camera permission requested by webview - using default handling");
+            base.OnPermissionRequest(request);
+        }
+    }
+}

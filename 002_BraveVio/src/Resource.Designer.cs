@@ -1,0 +1,6 @@
+namespace BraveVio
+{
+	public partial class Resource : _Microsoft.Android.Resource.Designer.ResourceConstant
+	{
+	}
+}
