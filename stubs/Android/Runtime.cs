@@ -1,0 +1,130 @@
+// Stand-in for Android.Runtime (part of the Mono.Android stand-in): registration attributes, JNIEnv
+// and the collection wrappers, over the in-process JVM (Jvm.cs).
+using System.Collections;
+using Java.Interop;
+
+namespace Android.Runtime;
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor
+	| AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+public sealed class RegisterAttribute : Attribute
+{
+	public RegisterAttribute(string name) { Name = name; }
+	public RegisterAttribute(string name, string signature, string connector)
+	{
+		Name = name;
+		Signature = signature;
+		Connector = connector;
+	}
+	public string Name { get; }
+	public string? Signature { get; set; }
+	public string? Connector { get; set; }
+	public bool DoNotGenerateAcw { get; set; }
+	public bool GenerateJavaPeer { get; set; } = true;
+	public int ApiSince { get; set; }
+	/// <summary>For an interface, the third argument names its Invoker.</summary>
+	internal string? ConnectorOrInvoker => Connector;
+}
+
+[AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field)]
+public sealed class GeneratedEnumAttribute : Attribute { }
+
+public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+
+public interface IJavaObject : IDisposable
+{
+	IntPtr Handle { get; }
+}
+
+public class XAPeerMembers : JniPeerMembers
+{
+	public XAPeerMembers(string jniPeerTypeName, Type managedPeerType) : base(jniPeerTypeName, managedPeerType) { }
+	public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface) : base(jniPeerTypeName, managedPeerType) { }
+}
+
+public static class JNINativeWrapper
+{
+	public static Delegate CreateDelegate(Delegate dlg) => dlg;
+}
+
+public static class TypeManager
+{
+	static readonly List<(string[] packages, Converter<string, Type?>[] lookups)> registered = new();
+
+	public static void RegisterPackages(string[] packages, Converter<string, Type?>[] lookups) => registered.Add((packages, lookups));
+
+	/// <summary>The managed type that a registered package maps a Java class to.</summary>
+	public static Type? Lookup(string javaClass)
+	{
+		foreach (var (packages, lookups) in registered)
+			for (int i = 0; i < packages.Length; i++)
+				if (javaClass.StartsWith(packages[i] + "/", StringComparison.Ordinal) && lookups[i](javaClass) is { } t)
+					return t;
+		return null;
+	}
+
+	public static string? LookupTypeMapping(string[] mappings, string javaType)
+	{
+		foreach (var m in mappings)
+		{
+			var sep = m.IndexOf(':');
+			if (m[..sep] == javaType)
+				return m[(sep + 1)..].Replace('/', '+');
+		}
+		return null;
+	}
+}
+
+public static class JNIEnv
+{
+	public static IntPtr NewString(string? text) => JavaVM.NewRef(text);
+
+	public static string? GetString(IntPtr handle, JniHandleOwnership transfer)
+	{
+		var s = JavaVM.Deref(handle)?.ToString();
+		if (transfer != JniHandleOwnership.DoNotTransfer)
+			JavaVM.DeleteRef(handle);
+		return s;
+	}
+
+	public static void DeleteLocalRef(IntPtr handle) => JavaVM.DeleteRef(handle);
+	public static void DeleteGlobalRef(IntPtr handle) => JavaVM.DeleteRef(handle);
+
+	public static IntPtr ToLocalJniHandle(object? value) => JavaVM.NewRef(JavaVM.ToJava(value));
+
+	public static Array? GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType)
+	{
+		var value = JavaVM.Deref(handle);
+		if (transfer != JniHandleOwnership.DoNotTransfer)
+			JavaVM.DeleteRef(handle);
+		return (Array?)JavaVM.ToManaged(value, elementType.MakeArrayType());
+	}
+}
+
+/// <summary>A .NET dictionary handed over as a java.util.Map, and back.</summary>
+public class JavaDictionary<K, V> : Dictionary<K, V> where K : notnull
+{
+	public static IntPtr ToLocalJniHandle(IDictionary<K, V>? dictionary) => JavaVM.NewRef(JavaVM.ToJava(dictionary));
+
+	public static IDictionary<K, V>? FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+	{
+		var value = JavaVM.Deref(handle);
+		if (transfer != JniHandleOwnership.DoNotTransfer)
+			JavaVM.DeleteRef(handle);
+		return (IDictionary<K, V>?)JavaVM.ToManaged(value, typeof(IDictionary<K, V>));
+	}
+}
+
+/// <summary>A .NET list handed over as a java.util.List, and back.</summary>
+public class JavaList<T> : List<T>
+{
+	public static IntPtr ToLocalJniHandle(IList<T>? list) => JavaVM.NewRef(JavaVM.ToJava(list));
+
+	public static IList<T>? FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+	{
+		var value = JavaVM.Deref(handle);
+		if (transfer != JniHandleOwnership.DoNotTransfer)
+			JavaVM.DeleteRef(handle);
+		return (IList<T>?)JavaVM.ToManaged(value, typeof(IList<T>));
+	}
+}
