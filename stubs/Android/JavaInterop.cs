@@ -64,6 +64,43 @@ public sealed class ExportAttribute : Attribute
 	public string? Name { get; }
 }
 
+/// <summary>An empty argument list: a null of this type picks the JniInstanceMethods overloads that need no
+/// unsafe context (it converts to a null JniArgumentValue*, so it is the better match for null).</summary>
+public sealed class JniNoArguments
+{
+	JniNoArguments() { }
+	public static unsafe implicit operator JniArgumentValue*(JniNoArguments? none) => null;
+}
+
+/// <summary>Maps Java classes of registered packages to managed types (the binding's __TypeRegistrations).</summary>
+public static class TypeManager
+{
+	static readonly List<(string[] packages, Converter<string, Type?>[] lookups)> registered = new();
+
+	public static void RegisterPackages(string[] packages, Converter<string, Type?>[] lookups) => registered.Add((packages, lookups));
+
+	/// <summary>The managed type that a registered package maps a Java class to.</summary>
+	public static Type? Lookup(string javaClass)
+	{
+		foreach (var (packages, lookups) in registered)
+			for (int i = 0; i < packages.Length; i++)
+				if (javaClass.StartsWith(packages[i] + "/", StringComparison.Ordinal) && lookups[i](javaClass) is { } t)
+					return t;
+		return null;
+	}
+
+	public static string? LookupTypeMapping(string[] mappings, string javaType)
+	{
+		foreach (var m in mappings)
+		{
+			var sep = m.IndexOf(':');
+			if (m[..sep] == javaType)
+				return m[(sep + 1)..].Replace('/', '+');
+		}
+		return null;
+	}
+}
+
 public sealed class JniType
 {
 	readonly string name;
@@ -130,6 +167,11 @@ public class JniPeerMembers
 		public unsafe long InvokeAbstractInt64Method(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt64(Call(m, self, p));
 		public unsafe double InvokeNonvirtualDoubleMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToDouble(Call(m, self, p));
 		public unsafe float InvokeNonvirtualSingleMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToSingle(Call(m, self, p));
+
+		// The binding passes null for "no arguments" also from members that are not marked unsafe.
+		public unsafe JniObjectReference InvokeNonvirtualObjectMethod(string m, IJavaPeerable self, JniNoArguments? p) => Ref(Call(m, self, null));
+		public unsafe bool InvokeNonvirtualBooleanMethod(string m, IJavaPeerable self, JniNoArguments? p) => (bool)Call(m, self, null)!;
+		public unsafe int InvokeNonvirtualInt32Method(string m, IJavaPeerable self, JniNoArguments? p) => Convert.ToInt32(Call(m, self, null));
 	}
 
 	public sealed class JniStaticMethods

@@ -292,11 +292,18 @@ public static class JavaVM
 		null => null,
 		Java.Lang.Object jo => jo.Handle == IntPtr.Zero ? null : Deref(jo.Handle),
 		string or int or long or float or double or bool or char or short or sbyte => value,
-		System.Collections.IDictionary d => d.Cast<System.Collections.DictionaryEntry>().ToDictionary(e => ToJava(e.Key)!, e => ToJava(e.Value)),
+		System.Collections.IDictionary d => Entries(d).ToDictionary(e => ToJava(e.Key)!, e => ToJava(e.Value)),
 		System.Collections.IList l when value is not Array => l.Cast<object?>().Select(ToJava).ToList(),
 		Array a => a.Cast<object?>().Select(ToJava).ToArray(),
 		_ => value,
 	};
+
+	// A generic dictionary enumerates KeyValuePairs through IEnumerable; its IDictionaryEnumerator gives entries.
+	static IEnumerable<System.Collections.DictionaryEntry> Entries(System.Collections.IDictionary d)
+	{
+		for (var e = d.GetEnumerator(); e.MoveNext();)
+			yield return e.Entry;
+	}
 
 	static int Score(ParameterInfo[] ps, object?[] args)
 	{

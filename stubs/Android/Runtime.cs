@@ -47,34 +47,6 @@ public static class JNINativeWrapper
 	public static Delegate CreateDelegate(Delegate dlg) => dlg;
 }
 
-public static class TypeManager
-{
-	static readonly List<(string[] packages, Converter<string, Type?>[] lookups)> registered = new();
-
-	public static void RegisterPackages(string[] packages, Converter<string, Type?>[] lookups) => registered.Add((packages, lookups));
-
-	/// <summary>The managed type that a registered package maps a Java class to.</summary>
-	public static Type? Lookup(string javaClass)
-	{
-		foreach (var (packages, lookups) in registered)
-			for (int i = 0; i < packages.Length; i++)
-				if (javaClass.StartsWith(packages[i] + "/", StringComparison.Ordinal) && lookups[i](javaClass) is { } t)
-					return t;
-		return null;
-	}
-
-	public static string? LookupTypeMapping(string[] mappings, string javaType)
-	{
-		foreach (var m in mappings)
-		{
-			var sep = m.IndexOf(':');
-			if (m[..sep] == javaType)
-				return m[(sep + 1)..].Replace('/', '+');
-		}
-		return null;
-	}
-}
-
 public static class JNIEnv
 {
 	public static IntPtr NewString(string? text) => JavaVM.NewRef(text);

@@ -3,15 +3,10 @@ using Java.Interop;
 using System;
 namespace Net.Solvodex.App.Evvonix.Common {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='net.solvodex.app.evvonix.common']/interface[@name='ZTMapObserver']"
-	[Register ("net/solvodex/app/evvonix/common/ZTMapObserver", "", "Net.Solvodex.App.Evvonix.Common.IZTMapObserverInvoker")]
 	public partial interface IZTMapObserver : IJavaObject, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.common']/interface[@name='ZTMapObserver']/method[@name='onEntryAdded' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Object']]"
-		[Register ("onEntryAdded", "(Ljava/lang/Object;Ljava/lang/Object;)V", "GetOnEntryAdded_Ljava_lang_Object_Ljava_lang_Object_Handler:Net.Solvodex.App.Evvonix.Common.IZTMapObserverInvoker, JalbeRia")]
-		void OnEntryAdded (Java.Lang.Object key, Java.Lang.Object value);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.common']/interface[@name='ZTMapObserver']/method[@name='onEntryUpdated' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Object']]"
-		[Register ("onEntryUpdated", "(Ljava/lang/Object;Ljava/lang/Object;)V", "GetOnEntryUpdated_Ljava_lang_Object_Ljava_lang_Object_Handler:Net.Solvodex.App.Evvonix.Common.IZTMapObserverInvoker, JalbeRia")]
-		void OnEntryUpdated (Java.Lang.Object key, Java.Lang.Object value);
 
 	}
 

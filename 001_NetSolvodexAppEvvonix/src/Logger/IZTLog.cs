@@ -8,25 +8,45 @@ namespace Net.Solvodex.App.Evvonix.Logger {
 	[Register ("net/solvodex/app/evvonix/logger/ZTLog", "", "Net.Solvodex.App.Evvonix.Logger.IZTLogInvoker", DoNotGenerateAcw=true)]
 	public partial interface IZTLog : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.logger']/interface[@name='ZTLog']/method[@name='d' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		/// <summary>
+		/// Debug level. Tag and message are non-nullable strings, so pass empty strings instead of
+		/// null.
+		/// </summary>
 		[Register ("d", "(Ljava/lang/String;Ljava/lang/String;)V", "GetD_Ljava_lang_String_Ljava_lang_String_Handler:Net.Solvodex.App.Evvonix.Logger.IZTLogInvoker, JalbeRia")]
 		void D (string tag, string message);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.logger']/interface[@name='ZTLog']/method[@name='e' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		/// <summary>
+		/// Error level; same tag and message rules as D.
+		/// </summary>
 		[Register ("e", "(Ljava/lang/String;Ljava/lang/String;)V", "GetE_Ljava_lang_String_Ljava_lang_String_Handler:Net.Solvodex.App.Evvonix.Logger.IZTLogInvoker, JalbeRia")]
 		void E (string tag, string message);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.logger']/interface[@name='ZTLog']/method[@name='i' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		/// <summary>
+		/// Info level.
+		/// </summary>
 		[Register ("i", "(Ljava/lang/String;Ljava/lang/String;)V", "GetI_Ljava_lang_String_Ljava_lang_String_Handler:Net.Solvodex.App.Evvonix.Logger.IZTLogInvoker, JalbeRia")]
 		void I (string tag, string message);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.logger']/interface[@name='ZTLog']/method[@name='v' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		/// <summary>
+		/// Verbose level.
+		/// </summary>
 		[Register ("v", "(Ljava/lang/String;Ljava/lang/String;)V", "GetV_Ljava_lang_String_Ljava_lang_String_Handler:Net.Solvodex.App.Evvonix.Logger.IZTLogInvoker, JalbeRia")]
 		void V (string tag, string message);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.logger']/interface[@name='ZTLog']/method[@name='w' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		/// <summary>
+		/// Warning level.
+		/// </summary>
 		[Register ("w", "(Ljava/lang/String;Ljava/lang/String;)V", "GetW_Ljava_lang_String_Ljava_lang_String_Handler:Net.Solvodex.App.Evvonix.Logger.IZTLogInvoker, JalbeRia")]
 		void W (string tag, string message);
 
+	}
+
+	public partial interface IZTLog : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	{
 	}
 
 	/// <summary>

@@ -8,13 +8,17 @@ namespace Net.Solvodex.App.Evvonix.User;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='net.solvodex.app.evvonix.user']/interface[@name='ZTUserUseCase']"
 [global::Android.Runtime.Register ("net/solvodex/app/evvonix/user/ZTUserUseCase", DoNotGenerateAcw=true)]
-public interface IZTUserUseCase : global::Java.Interop.IJavaPeerable {
+public partial interface IZTUserUseCase : global::Java.Interop.IJavaPeerable {
 	/// <summary>
 	/// The Java name carries a suffix after the hyphen that the managed name drops. Registration
 	/// and invocation must both use the full Java name.
 	/// </summary>
 	[global::Android.Runtime.Register ("updateUser-gIAlu-s", "(Lnet/solvodex/app/evvonix/user/model/ZTUser;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpdateUser_Lnet_solvodex_app_evvonix_user_model_ZTUser_Lkotlin_coroutines_Continuation_Handler:Net.Solvodex.App.Evvonix.User.IZTUserUseCaseInvoker, JalbeRia", GenerateJavaPeer=false)]
 	global::Java.Lang.Object? UpdateUser (global::Net.Solvodex.App.Evvonix.User.Model.ZTUser? ZTUser, global::Kotlin.Coroutines.IContinuation? p1);
+}
+
+public partial interface IZTUserUseCase : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+{
 }
 
 [global::Android.Runtime.Register ("net/solvodex/app/evvonix/user/ZTUserUseCase", DoNotGenerateAcw=true)]

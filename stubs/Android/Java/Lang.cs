@@ -180,14 +180,36 @@ public abstract class Enum : Object
 public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 {
 	readonly Object peer = new();
+	IntPtr handle;
 	public Throwable() { }
 	public Throwable(string? message) : base(message) { }
-	public Throwable(IntPtr handle, JniHandleOwnership transfer) : base(JavaVM.Deref(handle)?.ToString())
+	public Throwable(IntPtr handle, JniHandleOwnership transfer) : base(JavaVM.Deref(handle)?.ToString()) => SetHandle(handle, transfer);
+
+	/// <summary>Like Java.Lang.Object: a peer of a Java-side exception once SetHandle binds it, else
+	/// (for a type that no Java class registers) its own Java-side object.</summary>
+	public IntPtr Handle
 	{
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(handle);
+		get
+		{
+			if (handle == IntPtr.Zero && GetType().GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw != true)
+				handle = JavaVM.NewRef(this);
+			return handle;
+		}
 	}
-	public IntPtr Handle => JavaVM.NewRef(this);
+
+	protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+	{
+		if (value == IntPtr.Zero)
+			return;
+		handle = JavaVM.NewRef(JavaVM.Deref(value));
+		if (transfer != JniHandleOwnership.DoNotTransfer)
+			JavaVM.DeleteRef(value);
+	}
+
+	/// <summary>The same Java-side object seen as a java.lang.Object.</summary>
+	public static explicit operator Object?(Throwable? value) =>
+		value == null || value.Handle == IntPtr.Zero ? null : Object.GetObject<Object>(value.Handle, JniHandleOwnership.DoNotTransfer);
+
 	public JniObjectReference PeerReference => new(Handle);
 	public virtual JniPeerMembers JniPeerMembers => peer.JniPeerMembers;
 	protected virtual IntPtr ThresholdClass => JniPeerMembers.JniPeerType.PeerReference.Handle;

@@ -1,0 +1,42 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Net.Solvodex.App.Evvonix.Network
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='net.solvodex.app.evvonix.network']/class[@name='ZTRequestBody']"
+	[global::Android.Runtime.Register ("net/solvodex/app/evvonix/network/ZTRequestBody", DoNotGenerateAcw=true)]
+	public sealed partial class ZTRequestBody : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("net/solvodex/app/evvonix/network/ZTRequestBody", typeof (ZTRequestBody));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// A request body reaches managed code only from Java, through ZTRequest's Body and
+		/// Component3.
+		/// </summary>
+		internal ZTRequestBody (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
