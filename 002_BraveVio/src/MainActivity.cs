@@ -202,7 +202,7 @@ public class MainActivity : MauiAppCompatActivity
             if (info != null)
             {
                 ZTPush.Instance.TrackEvent(info);
-                ZTPush.Instance.RemoveNotification(this, info.LocalNotificationId);
+                ZTPush.Instance.RemoveNotification(this, info.LocalNotificationId, null);
             }
         }
     }

@@ -3,7 +3,6 @@ using Plugin.Maui.AppRating;
 using Microsoft.Maui.Controls.Compatibility.Hosting;
 using Microsoft.Maui.Hosting;
 using Microsoft.Maui.LifecycleEvents;
-using BraveVio.Handlers;
 using BraveVio.Platforms;
 using BraveVio.Platforms.Android.Handlers;
 

@@ -11,25 +11,22 @@ using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Storage;
-using BraveVio.Models;
 using Newtonsoft.Json;
 using BraveVio.Services;
 using Android.Content.PM;
 using PManager = Android.Content.PM;
-using RalvenorApplication = Net.Solvodex.App.Evvonix.Application;
+using RalvenorApplication = Net.Solvodex.App.Evvonix.RalvenorClient;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls.Platform;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using BraveVio.CustomControls;
 using Android.Util;
 using AndroidX.WebKit;
-using Android.Security;
 using BraveVio.Helpers;
 using Microsoft.Maui.Controls.PlatformConfiguration.AndroidSpecific;
 using Microsoft.Maui.ApplicationModel.Communication;
 using View = Android.Views.View;
 using Java.Lang;
-using Android.Gms.Common;
 
 namespace BraveVio.Platforms.Android.Handlers;
 

@@ -7,7 +7,6 @@ using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Storage;
 using Debug = System.Diagnostics.Debug;
 using BraveVio.Helpers;
-using Android.Gms.Common;
 
 namespace BraveVio.Platforms.Android.Handlers;
 

@@ -11,7 +11,7 @@ namespace BraveVio.Platforms.Android.Services;
 
 public class PostNotificationsPermission : Microsoft.Maui.ApplicationModel.Permissions.BasePlatformPermission
 {
-    public override (string androidPermission, bool isRuntime)[] RequiredPermissions
+    public (string androidPermission, bool isRuntime)[] RequiredPermissions
     {
         get
         {

@@ -1,0 +1,39 @@
+// Stand-in for Xamarin.Facebook and Xamarin.Facebook.AppEvents (a social SDK binding): SDK start and
+// app activation.
+using Android.Runtime;
+
+namespace Xamarin.Facebook
+{
+	[Register ("com/facebook/FacebookSdk")]
+	public sealed partial class FacebookSdk : global::Java.Lang.Object {
+		static bool autoLogAppEventsEnabled;
+
+		public static bool IsFullyInitialized { get; private set; }
+
+		/// <summary>Whether app events are logged automatically.</summary>
+		public static bool AutoLogAppEventsEnabled {
+			get => autoLogAppEventsEnabled;
+			set {
+				autoLogAppEventsEnabled = value;
+				Console.WriteLine ($"[Facebook] auto-log app events: {value}");
+			}
+		}
+
+		public static void FullyInitialize ()
+		{
+			IsFullyInitialized = true;
+			Console.WriteLine ("[Facebook] SDK initialized");
+		}
+	}
+}
+
+namespace Xamarin.Facebook.AppEvents
+{
+	[Register ("com/facebook/appevents/AppEventsLogger")]
+	public partial class AppEventsLogger : global::Java.Lang.Object {
+		public static void ActivateApp (global::Android.App.Application? application)
+		{
+			Console.WriteLine ("[Facebook] app activated");
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Stand-in for Microsoft.Maui.MauiApplication (MAUI's Android build): the Android Application that
+// builds the MauiApp and creates the app's Application when Android creates the process.
+using Android.Runtime;
+
+namespace Microsoft.Maui;
+
+public abstract class MauiApplication : global::Android.App.Application, IPlatformApplication
+{
+	IServiceProvider services = null!;
+	IApplication application = null!;
+
+	protected MauiApplication(IntPtr handle, JniHandleOwnership ownership) : base(handle, ownership)
+	{
+		Current = this;
+		IPlatformApplication.Current = this;
+	}
+
+	public static MauiApplication Current { get; private set; } = null!;
+
+	public IServiceProvider Services => services;
+
+	IServiceProvider IPlatformApplication.Services => services;
+
+	IApplication IPlatformApplication.Application => application;
+
+	protected abstract MauiApp CreateMauiApp();
+
+	public override void OnCreate()
+	{
+		var mauiApp = CreateMauiApp();
+		services = mauiApp.Services;
+		application = services.GetRequiredService<IApplication>();
+		base.OnCreate();
+	}
+}
