@@ -19,9 +19,7 @@ public static class JavaVM
 {
 	static readonly ConcurrentDictionary<IntPtr, object> handles = new();
 	static long next = 0x1000;
-	static readonly ConditionalWeakTable<object, Java.Lang.Object> peers = new();
-	static readonly ConcurrentDictionary<string, Type?> javaClasses = new();
-	static readonly ConcurrentDictionary<string, Type?> managedTypes = new();
+	static readonly ConditionalWeakTable<object, object> peers = new();
 	static readonly ConcurrentDictionary<Type, object> classObjects = new();
 
 	/// <summary>Makes a new reference (handle) to a Java-side object; null gives IntPtr.Zero.</summary>
@@ -51,25 +49,45 @@ public static class JavaVM
 	/// <summary>Number of live references (for leak checks).</summary>
 	public static int LiveReferences => handles.Count;
 
-	static IEnumerable<Type> AllTypes()
+	static int indexedAssemblies;
+	static Dictionary<string, Type> javaClassIndex = new(), registerIndex = new();
+	static readonly HashSet<Assembly> registeredPackages = new();
+
+	/// <summary>Indexes the Java-side classes and the registered managed peers of the loaded
+	/// assemblies, and runs each assembly's package registrations, as the Android runtime does.</summary>
+	static void EnsureIndex()
 	{
 		try { Assembly.Load("RalvenorSdk"); } catch (FileNotFoundException) { }
-		foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+		var assemblies = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).ToArray();
+		lock (registeredPackages)
 		{
-			if (a.IsDynamic)
-				continue;
-			Type[] types;
-			try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray()!; }
-			foreach (var t in types)
-				yield return t;
+			if (assemblies.Length == indexedAssemblies)
+				return;
+			var javaClasses = new Dictionary<string, Type>();
+			var registered = new Dictionary<string, Type>();
+			foreach (var a in assemblies)
+			{
+				Type[] types;
+				try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray()!; }
+				foreach (var t in types)
+				{
+					if (t.GetCustomAttribute<JavaClassAttribute>(false) is { } jc)
+						javaClasses.TryAdd(jc.Name, t);
+					if (t.IsClass && !t.IsAbstract && typeof(Java.Lang.Object).IsAssignableFrom(t) && t.GetCustomAttribute<RegisterAttribute>(false) is { } reg)
+						registered.TryAdd(reg.Name, t);
+				}
+				if (registeredPackages.Add(a))
+					a.GetType("Java.Interop.__TypeRegistrations")?.GetMethod("RegisterPackages", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null);
+			}
+			(javaClassIndex, registerIndex, indexedAssemblies) = (javaClasses, registered, assemblies.Length);
 		}
 	}
 
 	/// <summary>The Java-side class registered under a JNI name.</summary>
 	public static Type FindClass(string jniName)
 	{
-		var t = javaClasses.GetOrAdd(jniName, n => AllTypes().FirstOrDefault(t => t.GetCustomAttribute<JavaClassAttribute>(false)?.Name == n));
-		return t ?? throw new Java.Lang.ClassNotFoundException(jniName.Replace('/', '.'));
+		EnsureIndex();
+		return javaClassIndex.GetValueOrDefault(jniName) ?? throw new Java.Lang.ClassNotFoundException(jniName.Replace('/', '.'));
 	}
 
 	/// <summary>A handle for the class object of a JNI name.</summary>
@@ -98,23 +116,23 @@ public static class JavaVM
 	{
 		if (o == null)
 			return null;
-		if (o is Java.Lang.Object self)
-			return self;
+		if (o is Java.Lang.Object or Java.Lang.Throwable)
+			return o;
 		if (wanted == typeof(string))
 			return o.ToString();
 		if (peers.TryGetValue(o, out var peer) && wanted.IsInstanceOfType(peer))
 			return peer;
 		var type = ManagedTypeFor(ClassNameOf(o), wanted);
 		var h = NewRef(o);
-		var created = (Java.Lang.Object)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [h, JniHandleOwnership.TransferLocalRef], null)!;
+		var created = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [h, JniHandleOwnership.TransferLocalRef], null)!;
 		peers.AddOrUpdate(o, created);
 		return created;
 	}
 
 	static Type ManagedTypeFor(string jniName, Type wanted)
 	{
-		var registered = managedTypes.GetOrAdd(jniName, n => AllTypes().FirstOrDefault(t => t.IsClass && !t.IsAbstract
-			&& t.GetCustomAttribute<RegisterAttribute>(false)?.Name == n && typeof(Java.Lang.Object).IsAssignableFrom(t)));
+		EnsureIndex();
+		var registered = TypeManager.Lookup(jniName) ?? registerIndex.GetValueOrDefault(jniName);
 		if (registered != null && wanted.IsAssignableFrom(registered))
 			return registered;
 		if (wanted.IsClass && !wanted.IsAbstract)
@@ -126,7 +144,7 @@ public static class JavaVM
 	}
 
 	/// <summary>Binds a managed peer to the Java-side object of its handle.</summary>
-	internal static void Bind(Java.Lang.Object peer)
+	internal static void Bind(IJavaObject peer)
 	{
 		var o = Deref(peer.Handle);
 		if (o != null && o is not Java.Lang.Object && o is not string && !o.GetType().IsValueType)

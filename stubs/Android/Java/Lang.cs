@@ -181,8 +181,9 @@ public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 {
 	readonly Object peer = new();
 	IntPtr handle;
-	public Throwable() { }
-	public Throwable(string? message) : base(message) { }
+	// A Java exception made in managed code is its own Java-side object.
+	public Throwable() => handle = JavaVM.NewRef(this);
+	public Throwable(string? message) : base(message) => handle = JavaVM.NewRef(this);
 	public Throwable(IntPtr handle, JniHandleOwnership transfer) : base(JavaVM.Deref(handle)?.ToString()) => SetHandle(handle, transfer);
 
 	/// <summary>Like Java.Lang.Object: a peer of a Java-side exception once SetHandle binds it, else
@@ -204,6 +205,19 @@ public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 		handle = JavaVM.NewRef(JavaVM.Deref(value));
 		if (transfer != JniHandleOwnership.DoNotTransfer)
 			JavaVM.DeleteRef(value);
+		JavaVM.Bind(this);
+	}
+
+	/// <summary>getMessage of the Java-side exception this peer is bound to.</summary>
+	public override string Message
+	{
+		get
+		{
+			if (handle == IntPtr.Zero || JavaVM.Deref(handle) is not { } o || o == this)
+				return base.Message;
+			try { return JavaVM.Call(o, "java/lang/Throwable", "getMessage.()Ljava/lang/String;", []) as string ?? base.Message; }
+			catch (NoSuchMethodError) { return o.ToString() ?? base.Message; }
+		}
 	}
 
 	/// <summary>The same Java-side object seen as a java.lang.Object.</summary>
