@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Maui.MauiAppCompatActivity (MAUI's Android build): the activity that makes
-// the app's window when Android creates it.
+// the app's window when Android creates it, shows it (WindowHost) and hands the back key to it.
 using Android.OS;
 using AndroidX.AppCompat.App;
 
@@ -15,6 +15,15 @@ public class MauiAppCompatActivity : AppCompatActivity
 		ApplicationModel.PlatformExtensions.current = this;
 		var platformApplication = IPlatformApplication.Current!;
 		var mauiContext = new MauiContext(platformApplication.Services);
+		Controls.Compatibility.Services.WindowHost.Attach((Controls.Application)platformApplication.Application, this);
 		platformApplication.Application.CreateWindow(new ActivationState(mauiContext));
+	}
+
+	/// <summary>The back key goes to the window (its page's OnBackButtonPressed, Shell's or a modal's pop);
+	/// what it does not handle closes the activity.</summary>
+	public override void OnBackPressed()
+	{
+		if (!IPlatformApplication.Current!.Application.Windows[0].BackButtonClicked())
+			base.OnBackPressed();
 	}
 }

@@ -19,6 +19,12 @@ namespace Android.App
 
 		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent? data) {}
 
+		/// <summary>The back key that nothing in the activity handled: the activity finishes.</summary>
+		public virtual void OnBackPressed ()
+		{
+			Console.WriteLine ($"[Android] {GetType ().Name} finished (back key)");
+		}
+
 		/// <summary>Starts an activity whose result comes back to OnActivityResult with
 		/// <paramref name="requestCode"/>: this device prints the intent it would open.</summary>
 		public virtual void StartActivityForResult (Intent? intent, int requestCode)
@@ -88,25 +94,36 @@ namespace Android.App
 		public NotificationFlags Flags { get; internal set; }
 	}
 
-	/// <summary>The device's notification manager: its channels and the notifications it shows.</summary>
+	/// <summary>The device's notification manager: its channels and the notifications it shows
+	/// (the app's and the SDK's alike), which the Device lists and taps.</summary>
 	[Register ("android/app/NotificationManager")]
 	public partial class NotificationManager : global::Java.Lang.Object {
-		internal static NotificationManager Device { get; } = new ();
+		public static NotificationManager Device { get; } = new ();
 
 		readonly Dictionary<string, NotificationChannel> channels = new ();
-		readonly Dictionary<int, Notification> notifications = new ();
+		readonly SortedDictionary<int, Notification> notifications = new ();
+
+		/// <summary>The notifications shown now, by id.</summary>
+		public IReadOnlyDictionary<int, Notification> Active => notifications;
 
 		public void CreateNotificationChannel (NotificationChannel channel)
 		{
 			channels [channel.Id] = channel;
 		}
 
+		/// <summary>Shows the notification; one with the same id is replaced.</summary>
 		public void Notify (int id, Notification? notification)
 		{
 			if (notification == null)
 				return;
 			notifications [id] = notification;
 			Console.WriteLine ($"[Notification] #{id} {notification.Extras.GetString (Notification.ExtraTitle)}: {notification.Extras.GetString (Notification.ExtraText)}");
+		}
+
+		public void Cancel (int id)
+		{
+			if (notifications.Remove (id))
+				Console.WriteLine ($"[Notification] #{id} removed");
 		}
 	}
 

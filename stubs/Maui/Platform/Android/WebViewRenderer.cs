@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Maui.Controls.Compatibility.Platform.Android.WebViewRenderer (the Compatibility
 // package's Android renderer of WebView): its Control is an Android.Webkit.WebView that loads the
-// element's Source.
+// element's Source and runs the element's EvaluateJavaScriptAsync.
 using System.ComponentModel;
 using Microsoft.Maui.Controls.Platform;
 using AWebView = Android.Webkit.WebView;
@@ -28,11 +28,15 @@ public class WebViewRenderer
 		var oldElement = Element;
 		if (oldElement == element)
 			return;
-		if (oldElement != null)
+		if (oldElement != null) {
 			oldElement.PropertyChanged -= OnElementPropertyChanged;
+			((IWebViewController)oldElement).EvaluateJavaScriptRequested -= OnEvaluateJavaScriptRequested;
+		}
 		Element = element;
-		if (element != null)
+		if (element != null) {
 			element.PropertyChanged += OnElementPropertyChanged;
+			((IWebViewController)element).EvaluateJavaScriptRequested += OnEvaluateJavaScriptRequested;
+		}
 		OnElementChanged(new ElementChangedEventArgs<WebView>(oldElement, element));
 	}
 
@@ -46,6 +50,23 @@ public class WebViewRenderer
 	{
 		if (e.PropertyName == WebView.SourceProperty.PropertyName)
 			Load();
+	}
+
+	/// <summary>WebView.EvaluateJavaScriptAsync: the script runs in the current page of Control.</summary>
+	Task<string> OnEvaluateJavaScriptRequested(string script)
+	{
+		var result = new JavascriptResult();
+		Control.EvaluateJavascript(script, result);
+		return result.Task;
+	}
+
+	sealed class JavascriptResult : Java.Lang.Object, global::Android.Webkit.IValueCallback
+	{
+		readonly TaskCompletionSource<string> result = new();
+
+		public Task<string> Task => result.Task;
+
+		public void OnReceiveValue(Java.Lang.Object? value) => result.TrySetResult(value?.ToString()!);
 	}
 
 	void Load()

@@ -1,0 +1,31 @@
+// The Device's start: `dotnet run --project stubs/Device -- --data DIR [--script FILE] [--rooted]
+// [--grant PERMISSION]...` launches the app, then runs one command a line from standard input or the script.
+using AndroidDevice;
+
+string data = "device-data";
+string? script = null;
+var rooted = false;
+var grants = new List<string>();
+for (var i = 0; i < args.Length; i++) {
+	switch (args[i]) {
+	case "--data" when i + 1 < args.Length: data = args[++i]; break;
+	case "--script" when i + 1 < args.Length: script = args[++i]; break;
+	case "--grant" when i + 1 < args.Length: grants.Add(args[++i]); break;
+	case "--rooted": rooted = true; break;
+	default:
+		Console.Error.WriteLine("usage: Device --data DIR [--script FILE] [--rooted] [--grant PERMISSION]...");
+		return 2;
+	}
+}
+
+var phone = Phone.Launch(typeof(BraveVio.MainApplication).Assembly, data, rooted, grants);
+Console.WriteLine("[Device] app started; commands: " + Phone.Commands);
+using var input = script != null ? new StreamReader(script) : Console.In;
+var echo = script != null || Console.IsInputRedirected;
+while (input.ReadLine() is { } line) {
+	if (echo)
+		Console.WriteLine("> " + line);
+	if (!phone.Execute(line))
+		break;
+}
+return 0;
