@@ -15,7 +15,7 @@ namespace AndroidDevice;
 
 public sealed class Phone
 {
-	public const string Commands = "page, tap TEXT, pick N, alert BUTTON, allow, deny, back, wait SECONDS, sdk, quit";
+	public const string Commands = "page, tap TEXT, pick N, alert BUTTON, allow, deny, back, wait SECONDS, sdk, quit, " + PushCommands.Commands + ", " + WebCommands.Commands;
 
 	public Android.App.Application Application { get; private set; } = null!;
 
@@ -30,8 +30,11 @@ public sealed class Phone
 	public static Phone Launch(Assembly app, string dataFolder, bool rooted = false, IEnumerable<string>? grants = null)
 	{
 		Looper.Reset();
+		CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset(); // a new app process: no page of an earlier launch listens
 		Android.OS.Build.Tags = rooted ? "test-keys" : "release-keys";
 		PlatformServices.Install(dataFolder, app);
+		_ = DmsServer.Current;
+		Firebase.Messaging.FirebaseMessaging.DataFolder = dataFolder;
 		DevicePermissions.Install(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"), grants ?? []);
 		var phone = new Phone();
 		phone.OnMain(() => {
@@ -165,7 +168,7 @@ public sealed class Phone
 			RalvenorSdk.Sdk.PrintState(state);
 			return state.ToString().TrimEnd();
 		default:
-			return $"[Device] unknown command \"{command}\"; commands: {Commands}";
+			return PushCommands.Run(this, command, arg) ?? WebCommands.Run(this, command, arg) ?? $"[Device] unknown command \"{command}\"; commands: {Commands}";
 		}
 	}
 }

@@ -12,8 +12,10 @@ for (var i = 0; i < args.Length; i++) {
 	case "--script" when i + 1 < args.Length: script = args[++i]; break;
 	case "--grant" when i + 1 < args.Length: grants.Add(args[++i]); break;
 	case "--rooted": rooted = true; break;
+	case "--min-app-version" when i + 1 < args.Length: DmsServer.Current.MinAppVersion = args[++i]; break;
+	case "--dms-down": DmsServer.Current.Down = true; break;
 	default:
-		Console.Error.WriteLine("usage: Device --data DIR [--script FILE] [--rooted] [--grant PERMISSION]...");
+		Console.Error.WriteLine("usage: Device --data DIR [--script FILE] [--rooted] [--grant PERMISSION]... [--min-app-version V] [--dms-down]");
 		return 2;
 	}
 }

@@ -30,6 +30,7 @@ public sealed class RalvenorClient
 		ZTLogger.INSTANCE.setEnabled((bool)config.isLoggingEnabled()!);
 		Sdk.Log($"initialize: site={config.getClientSiteId()}, region={config.getRegion()}, environment={config.getAppEnvironment()}, optIn={Kt.Str(OptIn)}, logging={Kt.Str(config.isLoggingEnabled())}");
 		UserManager.Current.EnsureBsin();
+		InAppManager.Current.start();
 	}
 
 	public void optInForTracking(string? uid)

@@ -57,6 +57,7 @@ public sealed class ZTPush
 		lock (Sdk.Notifications)
 			if (Sdk.Notifications.RemoveAll(n => n.Id == notificationId) > 0)
 				Sdk.Log($"notification {notificationId} removed");
+		Android.App.NotificationManager.Device.Cancel(notificationId);
 	}
 
 	public void trackNotificationDelivered(string? notificationId) =>

@@ -32,6 +32,14 @@ public static class Sdk
 		lock (Notifications)
 			Notifications.Add(n);
 		Log($"notification {n.Id} shown: \"{title}\" - {body} (channel {channelId ?? "default"})");
+		// Posted on the phone; tapping it launches the app with the extras.
+		var context = Android.App.Application.Context;
+		var tap = new Android.Content.Intent(Android.Content.Intent.ActionMain).AddCategory(Android.Content.Intent.CategoryLauncher);
+		foreach (var (key, value) in n.Extras)
+			tap.PutExtra(key, value);
+		Android.App.NotificationManager.Device.Notify(n.Id, new AndroidX.Core.App.NotificationCompat.Builder(context, channelId ?? "default")
+			.SetContentTitle(title).SetContentText(body).SetSmallIcon(smallIcon)
+			.SetContentIntent(Android.App.PendingIntent.GetActivity(context, n.Id, tap, Android.App.PendingIntentFlags.Mutable)).Build());
 		return n;
 	}
 

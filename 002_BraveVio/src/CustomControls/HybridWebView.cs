@@ -33,7 +33,14 @@ namespace BraveVio.CustomControls
             set => SetValue(CanGoForwardCommandPropertyProperty, value);
         }
 
-        /// <summary>Runs a script in the page and gives its JSON-encoded result; set by the renderer.</summary>
+        public HybridWebView()
+        {
+            EvaluateJavaScriptAsync = base.EvaluateJavaScriptAsync;
+        }
+
+        /// <summary>Runs a script in the page and gives its result: at first WebView's own
+        /// EvaluateJavaScriptAsync (the platform runs it in the page), then the renderer's, which
+        /// gives it JSON-encoded.</summary>
         public new Func<string, Task<string>>? EvaluateJavaScriptAsync { get; set; }
 
         public Action? GoBackCommand { get; set; }

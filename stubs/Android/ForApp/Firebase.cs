@@ -25,16 +25,43 @@ namespace Firebase.Messaging
 {
 	[Register ("com/google/firebase/messaging/FirebaseMessaging")]
 	public sealed partial class FirebaseMessaging : global::Java.Lang.Object {
+		static string? dataFolder;
 		string? token;
 		readonly HashSet<string> topics = new ();
 
 		public static FirebaseMessaging Instance { get; } = new ();
 
-		/// <summary>This install's registration token, made on first use.</summary>
+		/// <summary>The install's data folder (set by the Device), where the token is kept; a new
+		/// folder is a new install, with its own token and topics.</summary>
+		public static string? DataFolder {
+			get => dataFolder;
+			set {
+				dataFolder = value;
+				Instance.token = null;
+				Instance.topics.Clear ();
+			}
+		}
+
+		string? TokenFile => dataFolder == null ? null : Path.Combine (dataFolder, "fcm-token");
+
+		/// <summary>This install's registration token: made on first use and kept in the data folder.</summary>
 		public global::Android.Gms.Tasks.Task GetToken ()
 		{
-			token ??= Guid.NewGuid ().ToString ("N") + ":APA91b" + Guid.NewGuid ().ToString ("N");
-			return global::Android.Gms.Tasks.Task.FromResult (new global::Java.Lang.String (token));
+			if (token == null && TokenFile is string file && File.Exists (file))
+				token = File.ReadAllText (file).Trim ();
+			if (string.IsNullOrEmpty (token))
+				Refresh (Guid.NewGuid ().ToString ("N") + ":APA91b" + Guid.NewGuid ().ToString ("N"));
+			return global::Android.Gms.Tasks.Task.FromResult (new global::Java.Lang.String (token!));
+		}
+
+		/// <summary>The server gave this install a new token (the messaging service's OnNewToken gets it).</summary>
+		public void Refresh (string newToken)
+		{
+			token = newToken;
+			if (TokenFile is string file) {
+				Directory.CreateDirectory (dataFolder!);
+				File.WriteAllText (file, newToken);
+			}
 		}
 
 		public global::Android.Gms.Tasks.Task SubscribeToTopic (string topic)

@@ -1,22 +1,33 @@
 // Stand-in for Android.Webkit (Mono.Android), the members the app calls: WebView (its history, clients,
 // settings and JavaScript interfaces), WebSettings, WebViewClient, WebChromeClient, ValueCallback,
-// PermissionRequest, CookieManager and the JavascriptInterface attribute. It loads no page content.
+// PermissionRequest, WebStorage, CookieManager and the JavascriptInterface attribute. It loads no page content:
+// a page's own script is what the Device runs in it (Jint), against its localStorage and cookies.
+using System.Reflection;
+using System.Text.Json;
 using Android.Content;
 using Android.Runtime;
 using Java.Interop;
+using Jint;
 
 namespace Android.Webkit
 {
 	[Register ("android/webkit/WebView")]
 	public partial class WebView : global::Android.Views.View {
+		// localStorage by origin, for every web view of the app, kept for the session.
+		static readonly Dictionary<string, Dictionary<string, string>> localStorage = new ();
+
 		readonly List<string> history = new ();
 		int current = -1;
 		bool loading;
 		WebViewClient? webViewClient;
 		WebChromeClient? webChromeClient;
 		readonly Dictionary<string, global::Java.Lang.Object> javascriptInterfaces = new ();
+		Engine? document;
+		string readyState = "complete";
 
 		public WebView (Context? context) {}
+
+		internal static void DeleteLocalStorage () => localStorage.Clear ();
 
 		public WebSettings Settings { get; } = new ();
 
@@ -35,50 +46,211 @@ namespace Android.Webkit
 
 		public void RemoveJavascriptInterface (string name) => javascriptInterfaces.Remove (name);
 
-		/// <summary>Loads a URL as a new page: the forward history is dropped.</summary>
+		/// <summary>Loads a URL as a new page: the forward history is dropped (and comes back if the
+		/// load is stopped before the page starts).</summary>
 		public void LoadUrl (string url)
 		{
-			history.RemoveRange (current + 1, history.Count - current - 1);
+			var forward = history.GetRange (current + 1, history.Count - current - 1);
+			history.RemoveRange (current + 1, forward.Count);
 			history.Add (url);
 			current = history.Count - 1;
-			Load (url);
+			if (!Load (url)) {
+				history.RemoveAt (current--);
+				history.AddRange (forward);
+			}
+		}
+
+		/// <summary>The user follows a link in the page: the app may take it over
+		/// (ShouldOverrideUrlLoading), else the web view loads it.</summary>
+		public void FollowLink (string url)
+		{
+			if (webViewClient?.ShouldOverrideUrlLoading (this, url) != true)
+				LoadUrl (url);
 		}
 
 		public bool CanGoBack () => current > 0;
 
 		public void GoBack ()
 		{
-			if (CanGoBack ())
-				Load (history [--current]);
+			if (CanGoBack () && !Load (history [--current]))
+				current++;
 		}
 
 		public bool CanGoForward () => current < history.Count - 1;
 
 		public void GoForward ()
 		{
-			if (CanGoForward ())
-				Load (history [++current]);
+			if (CanGoForward () && !Load (history [++current]))
+				current--;
 		}
 
 		public void StopLoading () => loading = false;
 
-		/// <summary>Runs a script in the current page and hands its JSON-encoded result to the callback.
-		/// No script engine runs here yet, so the result is JSON null.</summary>
+		/// <summary>Runs a script in the current page and hands its JSON-encoded result to the callback
+		/// (a JS string 'x' as "\"x\"", undefined or an error as "null"). A phone's page answers within
+		/// milliseconds, before any network reply; here the callback gets it at once.</summary>
 		public void EvaluateJavascript (string script, IValueCallback? resultCallback)
 		{
-			resultCallback?.OnReceiveValue (new global::Java.Lang.String ("null"));
+			var result = Run (script);
+			resultCallback?.OnReceiveValue (new global::Java.Lang.String (result));
 		}
 
-		void Load (string url)
+		/// <summary>The page's own script (what the site runs): only while JavaScript is enabled.
+		/// Gives the JSON-encoded result, or null when JavaScript is off.</summary>
+		public string? RunPageScript (string script) => Settings.JavaScriptEnabled ? Run (script) : null;
+
+		/// <summary>Starts the page at <paramref name="url"/>; false when the app stopped it as it started.</summary>
+		bool Load (string url)
 		{
 			loading = true;
 			webViewClient?.OnPageStarted (this, url, null);
-			if (!loading)
-				return;
+			if (!loading) {
+				Console.WriteLine ("[WebView] stopped " + url);
+				return false;
+			}
+			document = null;
+			readyState = "loading";
 			webViewClient?.OnLoadResource (this, url);
 			loading = false;
+			readyState = "complete";
+			Console.WriteLine ("[WebView] loaded " + url);
 			webViewClient?.OnPageFinished (this, url);
+			return true;
 		}
+
+		string Run (string script)
+		{
+			var engine = document ??= NewDocument ();
+			try {
+				var value = engine.Evaluate (script);
+				return engine.Invoke ("__json", value).AsString ();
+			} catch (Exception e) {
+				Console.WriteLine ("[WebView] Uncaught " + e.Message);
+				return "null";
+			}
+		}
+
+		static string OriginOf (string? url) =>
+			System.Uri.TryCreate (url, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https")
+				? uri.GetLeftPart (UriPartial.Authority).ToLowerInvariant ()
+				: "null";
+
+		/// <summary>The page's script environment: window, navigator, document, console, Storage and
+		/// localStorage, and (with JavaScript on) the objects added with AddJavascriptInterface.</summary>
+		Engine NewDocument ()
+		{
+			var url = Url;
+			var origin = OriginOf (url);
+			Dictionary<string, string>? Store () => origin == "null" ? null
+				: localStorage.TryGetValue (origin, out var s) ? s : localStorage [origin] = new ();
+			var engine = new Engine (o => o.TimeoutInterval (TimeSpan.FromSeconds (5)).LimitRecursion (256));
+			engine.SetValue ("__ua", new Func<string?> (() => Settings.UserAgentString));
+			engine.SetValue ("__ready", new Func<string> (() => readyState));
+			engine.SetValue ("__url", new Func<string> (() => url ?? "about:blank"));
+			engine.SetValue ("__log", new Action<string> (text => Console.WriteLine ("[WebView] console: " + text)));
+			engine.SetValue ("__cookie", new Func<string?> (() => CookieManager.Instance.GetCookie (url)));
+			engine.SetValue ("__setCookie", new Action<string> (value => CookieManager.Instance.SetCookie (url, value)));
+			engine.SetValue ("__storage", new Func<string?> (() => origin == "null"
+				? "Failed to read the 'localStorage' property from 'Window': Access is denied for this document."
+				: Settings.DomStorageEnabled ? null : ""));
+			engine.SetValue ("__keys", new Func<string> (() => JsonSerializer.Serialize (Store ()?.Keys.ToArray () ?? Array.Empty<string> ())));
+			engine.SetValue ("__get", new Func<string, string?> (key => Store ()?.GetValueOrDefault (key)));
+			engine.SetValue ("__set", new Action<string, string> ((key, value) => Store ()! [key] = value));
+			engine.SetValue ("__remove", new Action<string> (key => Store ()?.Remove (key)));
+			engine.SetValue ("__clear", new Action (() => Store ()?.Clear ()));
+			engine.SetValue ("__call", new Func<string, string, string, string> (CallInterface));
+			engine.Execute (Prelude);
+			if (Settings.JavaScriptEnabled)
+				foreach (var (name, obj) in javascriptInterfaces)
+					engine.Execute ($"window[{JsonSerializer.Serialize (name)}] = __bridge({JsonSerializer.Serialize (name)}, {JsonSerializer.Serialize (JavascriptMethods (obj).Keys)});");
+			return engine;
+		}
+
+		/// <summary>The methods a page may call on an added object: those marked [JavascriptInterface],
+		/// by their [Export] name.</summary>
+		static Dictionary<string, MethodInfo> JavascriptMethods (global::Java.Lang.Object obj) =>
+			obj.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance)
+				.Where (m => m.IsDefined (typeof (JavascriptInterfaceAttribute)))
+				.GroupBy (m => m.GetCustomAttribute<ExportAttribute> ()?.Name ?? m.Name)
+				.ToDictionary (g => g.Key, g => g.First ());
+
+		/// <summary>A page calls an added object's method (arguments and result as JSON): "R" + result,
+		/// "U" for none, "E" + message when the object is gone or the method throws.</summary>
+		string CallInterface (string name, string method, string argsJson)
+		{
+			if (!Settings.JavaScriptEnabled || !javascriptInterfaces.TryGetValue (name, out var obj) || !JavascriptMethods (obj).TryGetValue (method, out var m))
+				return "E" + name + "." + method + " is not a function";
+			var args = JsonSerializer.Deserialize<JsonElement []> (argsJson) ?? Array.Empty<JsonElement> ();
+			var ps = m.GetParameters ();
+			if (args.Length != ps.Length)
+				return "EMethod not found";
+			try {
+				var result = m.Invoke (obj, ps.Select ((p, i) => FromJs (args [i], p.ParameterType)).ToArray ());
+				return m.ReturnType == typeof (void) ? "U" : "R" + JsonSerializer.Serialize (result?.ToString ());
+			} catch (TargetInvocationException e) {
+				Console.WriteLine ($"[WebView] {name}.{method} threw: {e.InnerException?.Message}");
+				return "EJava exception was raised during method invocation";
+			}
+		}
+
+		// A JavaScript value as the Java parameter type (Android's conversion: a non-string becomes its text).
+		static object? FromJs (JsonElement value, Type type)
+		{
+			if (value.ValueKind is JsonValueKind.Null or JsonValueKind.Undefined)
+				return type.IsValueType ? Activator.CreateInstance (type) : null;
+			if (type == typeof (bool))
+				return value.ValueKind == JsonValueKind.True;
+			if (type.IsPrimitive)
+				return Convert.ChangeType (value.ValueKind == JsonValueKind.Number ? value.GetDouble () : 0, type);
+			return value.ValueKind == JsonValueKind.String ? value.GetString () : value.GetRawText ();
+		}
+
+		const string Prelude = @"
+var window = this, self = this;
+function Storage () { throw new TypeError('Illegal constructor'); }
+Storage.prototype.getItem = function (k) { var v = __get(String(k)); return v === undefined ? null : v; };
+Storage.prototype.setItem = function (k, v) { __set(String(k), String(v)); };
+Storage.prototype.removeItem = function (k) { __remove(String(k)); };
+Storage.prototype.clear = function () { __clear(); };
+Storage.prototype.key = function (i) { var k = JSON.parse(__keys()); return i < k.length ? k[i] : null; };
+Object.defineProperty(Storage.prototype, 'length', { get: function () { return JSON.parse(__keys()).length; } });
+Storage.prototype.toString = function () { var o = {}; JSON.parse(__keys()).forEach(function (k) { o[k] = __get(k); }); return 'Storage ' + JSON.stringify(o); };
+var __localStorage = Object.create(Storage.prototype);
+Object.defineProperty(this, 'localStorage', { get: function () {
+  var denied = __storage();
+  if (denied === '') return null;
+  if (denied) { var e = new Error(denied); e.name = 'SecurityError'; throw e; }
+  return __localStorage; } });
+var navigator = {};
+Object.defineProperty(navigator, 'userAgent', { get: function () { return __ua(); } });
+var document = {};
+Object.defineProperty(document, 'readyState', { get: function () { return __ready(); } });
+Object.defineProperty(document, 'cookie', { get: function () { return __cookie() || ''; }, set: function (v) { __setCookie(String(v)); } });
+var location = { href: __url(), toString: function () { return this.href; } };
+var console = { log: function () {
+  __log(Array.prototype.map.call(arguments, function (a) {
+    if (typeof a === 'string') return a;
+    if (a instanceof Storage) return String(a);
+    try { var s = JSON.stringify(a); return s === undefined ? String(a) : s; } catch (e) { return String(a); }
+  }).join(' ')); } };
+console.error = console.warn = console.info = console.log;
+function __bridge (name, methods) {
+  var o = {};
+  methods.forEach(function (m) {
+    o[m] = function () {
+      var r = __call(name, m, JSON.stringify(Array.prototype.slice.call(arguments)));
+      if (r[0] === 'E') throw new Error(r.substring(1));
+      return r[0] === 'R' ? JSON.parse(r.substring(1)) : undefined;
+    };
+  });
+  return o;
+}
+function __json (v) {
+  if (v === undefined || typeof v === 'function') return 'null';
+  var s = JSON.stringify(v);
+  return s === undefined ? 'null' : s;
+}
+";
 	}
 
 	/// <summary>A web view's settings; each keeps what it is set to (Android's defaults first).</summary>
@@ -90,6 +262,11 @@ namespace Android.Webkit
 
 		internal bool PaymentRequestEnabled;
 
+		public WebSettings ()
+		{
+			userAgentString = DefaultUserAgent;
+		}
+
 		public bool JavaScriptEnabled { get; set; }
 		public bool DomStorageEnabled { get; set; }
 		public bool DatabaseEnabled { get; set; }
@@ -99,7 +276,13 @@ namespace Android.Webkit
 		public bool AllowUniversalAccessFromFileURLs { get; set; }
 		public bool MediaPlaybackRequiresUserGesture { get; set; } = true;
 		public bool AppCacheEnabled { get; private set; }
-		public string? UserAgentString { get; set; } = DefaultUserAgent;
+		string? userAgentString;
+
+		/// <summary>The user agent; setting null or "" brings back the default, as on Android.</summary>
+		public string? UserAgentString {
+			get => userAgentString;
+			set => userAgentString = string.IsNullOrEmpty (value) ? DefaultUserAgent : value;
+		}
 
 		public void SetSupportMultipleWindows (bool support) => supportMultipleWindows = support;
 
@@ -173,6 +356,14 @@ namespace Android.Webkit
 		{
 			Console.WriteLine ("[WebView] permission denied: " + string.Join (", ", resources));
 		}
+	}
+
+	/// <summary>The web views' storage: the localStorage of every origin.</summary>
+	[Register ("android/webkit/WebStorage")]
+	public partial class WebStorage : global::Java.Lang.Object {
+		public static WebStorage Instance { get; } = new ();
+
+		public virtual void DeleteAllData () => WebView.DeleteLocalStorage ();
 	}
 
 	/// <summary>The web views' cookies, by host.</summary>
