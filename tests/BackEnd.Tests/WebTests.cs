@@ -235,6 +235,16 @@ public class WebTests
 	}
 
 	[Fact]
+	public void Consent_ReadIsRetriedWhileThePageDeniesStorage()
+	{
+		var phone = Open();
+		phone.Execute("link about:blank");
+		var output = Output(phone, "wait 10");
+		Assert.Contains("Retrying in 2 seconds... (attempt 3/3)", output);
+		Assert.Contains("Raw consentEvents result (attempt 3)", output);
+	}
+
+	[Fact]
 	public void Consent_AdvertisingEntryMustSayGrantedAndBadJsonChangesNothing()
 	{
 		var app = (MainApplication)Launch().Application;

@@ -119,7 +119,7 @@ namespace BraveVio.Platforms.Android.Handlers
                             return null;
                         }
 
-                        var result = await hybridWebView.EvaluateJavaScriptAsync?.Invoke(script);
+                        var result = (await hybridWebView.EvaluateJavaScriptAsync?.Invoke(script))?.Trim('"');
                         Console.WriteLine($"📋 Raw consentEvents result (attempt {retryCount + 1}): '{result}'");
 
                         if (!string.IsNullOrEmpty(result) && result.StartsWith("ERROR:"))
