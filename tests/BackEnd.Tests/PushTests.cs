@@ -16,17 +16,7 @@ public class PushTests
 
 	static Phone Launch(string? data = null) => Phone.Launch(typeof(MainApplication).Assembly, data ?? NewData(), false, ["LocationWhenInUse", "CAMERA"]);
 
-	static string Output(Phone phone, string command)
-	{
-		var (old, output) = (Console.Out, new StringWriter());
-		Console.SetOut(output);
-		try {
-			phone.Execute(command);
-		} finally {
-			Console.SetOut(old);
-		}
-		return output.ToString();
-	}
+	static string Output(Phone phone, string command) => WebTests.Output(phone, command);
 
 	static int Count(string name) => Side.Store.Rows(e => e.Name == name).Length;
 

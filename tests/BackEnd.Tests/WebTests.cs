@@ -53,7 +53,7 @@ public class WebTests
 		Assert.True(done());
 	}
 
-	static string Output(Phone phone, string command)
+	internal static string Output(Phone phone, string command)
 	{
 		var (old, output) = (Console.Out, new StringWriter());
 		Console.SetOut(output);
