@@ -7,8 +7,6 @@ namespace Android.App
 	[Register ("android/app/Activity")]
 	public partial class Activity : global::Android.Content.Context {
 		public Activity () {}
-
-		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("android/app/Application")]

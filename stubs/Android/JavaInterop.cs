@@ -17,7 +17,6 @@ public struct JniObjectReference
 {
 	public IntPtr Handle { get; }
 	public JniObjectReferenceType Type { get; }
-	public bool IsValid => Handle != IntPtr.Zero;
 	public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
 	{
 		Handle = handle;
@@ -39,15 +38,11 @@ public struct JniArgumentValue
 	[FieldOffset(0)] internal IntPtr l;
 
 	public JniArgumentValue(bool value) : this() { z = value ? (byte)1 : (byte)0; }
-	public JniArgumentValue(sbyte value) : this() { b = value; }
-	public JniArgumentValue(char value) : this() { c = value; }
-	public JniArgumentValue(short value) : this() { s = value; }
 	public JniArgumentValue(int value) : this() { i = value; }
 	public JniArgumentValue(long value) : this() { j = value; }
 	public JniArgumentValue(float value) : this() { f = value; }
 	public JniArgumentValue(double value) : this() { d = value; }
 	public JniArgumentValue(IntPtr value) : this() { l = value; }
-	public JniArgumentValue(JniObjectReference value) : this() { l = value.Handle; }
 }
 
 [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
@@ -59,7 +54,6 @@ public sealed class JavaTypeParametersAttribute(string[] typeParameters) : Attri
 [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
 public sealed class ExportAttribute : Attribute
 {
-	public ExportAttribute() { }
 	public ExportAttribute(string name) { Name = name; }
 	public string? Name { get; }
 }
@@ -106,7 +100,6 @@ public sealed class JniType
 	readonly string name;
 	internal JniType(string name) { this.name = name; }
 	public JniObjectReference PeerReference => new(JavaVM.ClassRef(name), JniObjectReferenceType.Global);
-	public string Name => name;
 }
 
 /// <summary>The members of one Java class, as the binding calls them.</summary>
@@ -152,18 +145,13 @@ public class JniPeerMembers
 		public unsafe void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
 		public unsafe JniObjectReference InvokeNonvirtualObjectMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Ref(Call(m, self, p));
-		public unsafe JniObjectReference InvokeVirtualObjectMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Ref(Call(m, self, p));
 		public unsafe JniObjectReference InvokeAbstractObjectMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Ref(Call(m, self, p));
 		public unsafe void InvokeNonvirtualVoidMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Call(m, self, p);
-		public unsafe void InvokeVirtualVoidMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Call(m, self, p);
 		public unsafe void InvokeAbstractVoidMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Call(m, self, p);
 		public unsafe bool InvokeNonvirtualBooleanMethod(string m, IJavaPeerable self, JniArgumentValue* p) => (bool)Call(m, self, p)!;
-		public unsafe bool InvokeVirtualBooleanMethod(string m, IJavaPeerable self, JniArgumentValue* p) => (bool)Call(m, self, p)!;
 		public unsafe bool InvokeAbstractBooleanMethod(string m, IJavaPeerable self, JniArgumentValue* p) => (bool)Call(m, self, p)!;
 		public unsafe int InvokeNonvirtualInt32Method(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt32(Call(m, self, p));
-		public unsafe int InvokeVirtualInt32Method(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt32(Call(m, self, p));
 		public unsafe int InvokeAbstractInt32Method(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt32(Call(m, self, p));
-		public unsafe long InvokeNonvirtualInt64Method(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt64(Call(m, self, p));
 		public unsafe long InvokeAbstractInt64Method(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt64(Call(m, self, p));
 		public unsafe double InvokeNonvirtualDoubleMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToDouble(Call(m, self, p));
 		public unsafe float InvokeNonvirtualSingleMethod(string m, IJavaPeerable self, JniArgumentValue* p) => Convert.ToSingle(Call(m, self, p));
@@ -188,7 +176,6 @@ public class JniPeerMembers
 		public unsafe JniObjectReference InvokeObjectMethod(string m, JniArgumentValue* p) => Ref(Call(m, p));
 		public unsafe void InvokeVoidMethod(string m, JniArgumentValue* p) => Call(m, p);
 		public unsafe bool InvokeBooleanMethod(string m, JniArgumentValue* p) => (bool)Call(m, p)!;
-		public unsafe int InvokeInt32Method(string m, JniArgumentValue* p) => Convert.ToInt32(Call(m, p));
 		public unsafe long InvokeInt64Method(string m, JniArgumentValue* p) => Convert.ToInt64(Call(m, p));
 	}
 
@@ -198,7 +185,5 @@ public class JniPeerMembers
 		internal JniStaticFields(JniPeerMembers members) { this.members = members; }
 
 		public JniObjectReference GetObjectValue(string encodedField) => Ref(JavaVM.GetStatic(members.JniPeerTypeName, encodedField));
-		public int GetInt32Value(string encodedField) => Convert.ToInt32(JavaVM.GetStatic(members.JniPeerTypeName, encodedField));
-		public bool GetBooleanValue(string encodedField) => (bool)JavaVM.GetStatic(members.JniPeerTypeName, encodedField)!;
 	}
 }

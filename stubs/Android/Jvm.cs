@@ -46,8 +46,23 @@ public static class JavaVM
 			handles.TryRemove(handle, out _);
 	}
 
-	/// <summary>Number of live references (for leak checks).</summary>
-	public static int LiveReferences => handles.Count;
+	/// <summary>The Java-side object a handle refers to; a transferred reference is released.</summary>
+	internal static object? Take(IntPtr handle, JniHandleOwnership transfer)
+	{
+		var value = Deref(handle);
+		if (transfer != JniHandleOwnership.DoNotTransfer)
+			DeleteRef(handle);
+		return value;
+	}
+
+	/// <summary>A peer's handle: a managed type that no Java class registers (no DoNotGenerateAcw) is its
+	/// own Java-side object, referenced on first use.</summary>
+	internal static IntPtr OwnHandle(object peer, ref IntPtr handle)
+	{
+		if (handle == IntPtr.Zero && peer.GetType().GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw != true)
+			handle = NewRef(peer);
+		return handle;
+	}
 
 	static int indexedAssemblies;
 	static Dictionary<string, Type> javaClassIndex = new(), registerIndex = new();

@@ -12,12 +12,6 @@ namespace Kotlin.Coroutines
 
 	[Register ("kotlin/coroutines/Continuation", DoNotGenerateAcw=true)]
 	internal partial class IContinuationInvoker : global::Java.Lang.Object, IContinuation {
-		static readonly JniPeerMembers _members_kotlin_coroutines_Continuation = new XAPeerMembers ("kotlin/coroutines/Continuation", typeof (IContinuationInvoker));
-
-		public override JniPeerMembers JniPeerMembers => _members_kotlin_coroutines_Continuation;
-		protected override IntPtr ThresholdClass => _members_kotlin_coroutines_Continuation.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members_kotlin_coroutines_Continuation.ManagedPeerType;
-
 		public IContinuationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
@@ -31,12 +25,6 @@ namespace Kotlin.Jvm.Functions
 
 	[Register ("kotlin/jvm/functions/Function0", DoNotGenerateAcw=true)]
 	internal partial class IFunction0Invoker : global::Java.Lang.Object, IFunction0 {
-		static readonly JniPeerMembers _members_kotlin_jvm_functions_Function0 = new XAPeerMembers ("kotlin/jvm/functions/Function0", typeof (IFunction0Invoker));
-
-		public override JniPeerMembers JniPeerMembers => _members_kotlin_jvm_functions_Function0;
-		protected override IntPtr ThresholdClass => _members_kotlin_jvm_functions_Function0.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members_kotlin_jvm_functions_Function0.ManagedPeerType;
-
 		public IFunction0Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
@@ -47,12 +35,6 @@ namespace Kotlin.Jvm.Functions
 
 	[Register ("kotlin/jvm/functions/Function1", DoNotGenerateAcw=true)]
 	internal partial class IFunction1Invoker : global::Java.Lang.Object, IFunction1 {
-		static readonly JniPeerMembers _members_kotlin_jvm_functions_Function1 = new XAPeerMembers ("kotlin/jvm/functions/Function1", typeof (IFunction1Invoker));
-
-		public override JniPeerMembers JniPeerMembers => _members_kotlin_jvm_functions_Function1;
-		protected override IntPtr ThresholdClass => _members_kotlin_jvm_functions_Function1.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members_kotlin_jvm_functions_Function1.ManagedPeerType;
-
 		public IFunction1Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
@@ -66,12 +48,6 @@ namespace Kotlin.Enums
 
 	[Register ("kotlin/enums/EnumEntries", DoNotGenerateAcw=true)]
 	internal partial class IEnumEntriesInvoker : global::Java.Lang.Object, IEnumEntries {
-		static readonly JniPeerMembers _members_kotlin_enums_EnumEntries = new XAPeerMembers ("kotlin/enums/EnumEntries", typeof (IEnumEntriesInvoker));
-
-		public override JniPeerMembers JniPeerMembers => _members_kotlin_enums_EnumEntries;
-		protected override IntPtr ThresholdClass => _members_kotlin_enums_EnumEntries.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members_kotlin_enums_EnumEntries.ManagedPeerType;
-
 		public IEnumEntriesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

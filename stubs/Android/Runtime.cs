@@ -13,15 +13,12 @@ public sealed class RegisterAttribute : Attribute
 	public RegisterAttribute(string name, string signature, string connector)
 	{
 		Name = name;
-		Signature = signature;
 		Connector = connector;
 	}
 	public string Name { get; }
-	public string? Signature { get; set; }
 	public string? Connector { get; set; }
 	public bool DoNotGenerateAcw { get; set; }
 	public bool GenerateJavaPeer { get; set; } = true;
-	public int ApiSince { get; set; }
 	/// <summary>For an interface, the third argument names its Invoker.</summary>
 	internal string? ConnectorOrInvoker => Connector;
 }
@@ -39,7 +36,6 @@ public interface IJavaObject : IDisposable
 public class XAPeerMembers : JniPeerMembers
 {
 	public XAPeerMembers(string jniPeerTypeName, Type managedPeerType) : base(jniPeerTypeName, managedPeerType) { }
-	public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface) : base(jniPeerTypeName, managedPeerType) { }
 }
 
 public static class JNINativeWrapper
@@ -51,26 +47,14 @@ public static class JNIEnv
 {
 	public static IntPtr NewString(string? text) => JavaVM.NewRef(text);
 
-	public static string? GetString(IntPtr handle, JniHandleOwnership transfer)
-	{
-		var s = JavaVM.Deref(handle)?.ToString();
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(handle);
-		return s;
-	}
+	public static string? GetString(IntPtr handle, JniHandleOwnership transfer) => JavaVM.Take(handle, transfer)?.ToString();
 
 	public static void DeleteLocalRef(IntPtr handle) => JavaVM.DeleteRef(handle);
-	public static void DeleteGlobalRef(IntPtr handle) => JavaVM.DeleteRef(handle);
 
 	public static IntPtr ToLocalJniHandle(object? value) => JavaVM.NewRef(JavaVM.ToJava(value));
 
-	public static Array? GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType)
-	{
-		var value = JavaVM.Deref(handle);
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(handle);
-		return (Array?)JavaVM.ToManaged(value, elementType.MakeArrayType());
-	}
+	public static Array? GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType) =>
+		(Array?)JavaVM.ToManaged(JavaVM.Take(handle, transfer), elementType.MakeArrayType());
 }
 
 /// <summary>A .NET dictionary handed over as a java.util.Map, and back.</summary>
@@ -78,13 +62,8 @@ public class JavaDictionary<K, V> : Dictionary<K, V> where K : notnull
 {
 	public static IntPtr ToLocalJniHandle(IDictionary<K, V>? dictionary) => JavaVM.NewRef(JavaVM.ToJava(dictionary));
 
-	public static IDictionary<K, V>? FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
-	{
-		var value = JavaVM.Deref(handle);
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(handle);
-		return (IDictionary<K, V>?)JavaVM.ToManaged(value, typeof(IDictionary<K, V>));
-	}
+	public static IDictionary<K, V>? FromJniHandle(IntPtr handle, JniHandleOwnership transfer) =>
+		(IDictionary<K, V>?)JavaVM.ToManaged(JavaVM.Take(handle, transfer), typeof(IDictionary<K, V>));
 }
 
 /// <summary>A .NET list handed over as a java.util.List, and back.</summary>
@@ -92,11 +71,6 @@ public class JavaList<T> : List<T>
 {
 	public static IntPtr ToLocalJniHandle(IList<T>? list) => JavaVM.NewRef(JavaVM.ToJava(list));
 
-	public static IList<T>? FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
-	{
-		var value = JavaVM.Deref(handle);
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(handle);
-		return (IList<T>?)JavaVM.ToManaged(value, typeof(IList<T>));
-	}
+	public static IList<T>? FromJniHandle(IntPtr handle, JniHandleOwnership transfer) =>
+		(IList<T>?)JavaVM.ToManaged(JavaVM.Take(handle, transfer), typeof(IList<T>));
 }

@@ -32,12 +32,9 @@ public sealed class DmsServer : IDisposable
 	readonly IWebProxy previousProxy = HttpClient.DefaultProxy;
 	bool disposed;
 
-	/// <summary>Starts the server: <paramref name="minAppVersion"/> is what it answers as MinAppVersion;
-	/// when <paramref name="down"/>, it refuses every connection.</summary>
-	public DmsServer(string minAppVersion = "1.0.0", bool down = false)
+	/// <summary>Starts the server.</summary>
+	DmsServer()
 	{
-		MinAppVersion = minAppVersion;
-		Down = down;
 		// Each Device has a CA of its own name, so a chain never picks another running Device's CA.
 		var request = new CertificateRequest($"CN=Device test CA {Guid.NewGuid():N}", caKey, HashAlgorithmName.SHA256);
 		request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
@@ -54,8 +51,10 @@ public sealed class DmsServer : IDisposable
 		_ = AcceptAsync();
 	}
 
-	public string MinAppVersion { get; set; }
+	/// <summary>What the server answers as MinAppVersion.</summary>
+	public string MinAppVersion { get; set; } = "1.0.0";
 
+	/// <summary>When set, the server refuses every connection.</summary>
 	public bool Down { get; set; }
 
 	/// <summary>The registrations received, oldest first.</summary>

@@ -80,11 +80,17 @@ public sealed class Phone
 
 	static string? File(ImageSource? source) => (source as FileImageSource)?.File;
 
-	/// <summary>The URL that a web view shows: its renderer's Android web view's, else its Source.</summary>
-	public static string UrlOf(WebView view)
+	/// <summary>The Android web view of a web view's renderer, if a renderer shows it.</summary>
+	public static Android.Webkit.WebView? ControlOf(WebView view)
 	{
 		var renderer = WindowHost.Current?.RendererOf(view);
-		var control = renderer?.GetType().GetProperty("Control")?.GetValue(renderer) as Android.Webkit.WebView;
+		return renderer?.GetType().GetProperty("Control")?.GetValue(renderer) as Android.Webkit.WebView;
+	}
+
+	/// <summary>The URL that a web view shows: its renderer's Android web view's, else its Source.</summary>
+	static string UrlOf(WebView view)
+	{
+		var control = ControlOf(view);
 		return (control != null ? control.Url : (view.Source as UrlWebViewSource)?.Url) ?? "(blank)";
 	}
 

@@ -8,7 +8,6 @@ using Android.Webkit;
 using WebView = Microsoft.Maui.Controls.WebView;
 using Java.Interop;
 using Microsoft.Maui.Controls;
-using Microsoft.Maui.Controls.Compatibility.Services;
 using AWebView = Android.Webkit.WebView;
 using MauiApplication = Microsoft.Maui.Controls.Application;
 
@@ -27,10 +26,8 @@ public static class WebCommands
 		var window = MauiApplication.Current?.Windows.FirstOrDefault();
 		if (window == null)
 			yield break;
-		foreach (var view in ((IElementController)window).Descendants().OfType<WebView>()) {
-			var renderer = WindowHost.Current?.RendererOf(view);
-			yield return (view, renderer?.GetType().GetProperty("Control")?.GetValue(renderer) as AWebView);
-		}
+		foreach (var view in ((IElementController)window).Descendants().OfType<WebView>())
+			yield return (view, Phone.ControlOf(view));
 	}
 
 	/// <summary>The main web view: the one a renderer shows (the app's HybridWebView).</summary>

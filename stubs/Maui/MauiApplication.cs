@@ -11,13 +11,8 @@ public abstract class MauiApplication : global::Android.App.Application, IPlatfo
 
 	protected MauiApplication(IntPtr handle, JniHandleOwnership ownership) : base(handle, ownership)
 	{
-		Current = this;
 		IPlatformApplication.Current = this;
 	}
-
-	public static MauiApplication Current { get; private set; } = null!;
-
-	public IServiceProvider Services => services;
 
 	IServiceProvider IPlatformApplication.Services => services;
 

@@ -12,7 +12,6 @@ public sealed class RalvenorClient
 	public ZTConfig? Config { get; private set; }
 	public bool OptIn { get; private set; }
 	public string? ClientSecret { get; private set; }
-	public object? Context { get; private set; }
 	public object? Activity { get; private set; }
 	internal object? OnBsinChange { get; private set; }
 
@@ -23,7 +22,6 @@ public sealed class RalvenorClient
 	public void initialize(object? context, ZTConfig? config)
 	{
 		ArgumentNullException.ThrowIfNull(config);
-		Context = context;
 		Config = config;
 		ClientSecret = (string?)config.getClientSecret();
 		OptIn = (bool)config.getOptIn()!;

@@ -1,6 +1,5 @@
 // Stands in for the SDK's Java side (the AAR): the image loader with its memory cache (job 22).
 // Nothing is drawn here: a loaded image is a drawable record of its source and size.
-using System.Runtime.CompilerServices;
 using Java.Interop;
 
 namespace RalvenorSdk.JavaSide;
@@ -17,13 +16,10 @@ public sealed class ImageLoader
 	public static readonly ImageLoader Current = new();
 
 	public readonly Dictionary<string, Drawable> Cache = new();
-	public readonly ConditionalWeakTable<object, Drawable> Views = new();
 
 	public void loadImage(string? data, object? imageView, string? cacheKey)
 	{
 		var drawable = Load(data, cacheKey);
-		if (drawable != null && imageView != null)
-			Views.AddOrUpdate(imageView, drawable);
 		Sdk.Log($"image {(drawable != null ? "shown in " + imageView?.GetType().Name : "failed")}: {data}");
 	}
 

@@ -20,7 +20,6 @@ public abstract class KEnum<T> : IKEnum where T : KEnum<T>
 	public int ordinal() => ord;
 	public string name() => typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).First(f => ReferenceEquals(f.GetValue(null), this)).Name;
 	public override string ToString() => name();
-	public string toString() => name();
 
 	public static T[] values() => typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static)
 		.Where(f => f.FieldType == typeof(T)).Select(f => (T)f.GetValue(null)!).OrderBy(e => e.ord).ToArray();
@@ -61,15 +60,12 @@ public abstract class KData(params object?[] values)
 	public object? component10() => V[9];
 	public object? component11() => V[10];
 
-	public object copy(object? a) => Copy(a);
 	public object copy(object? a, object? b) => Copy(a, b);
 	public object copy(object? a, object? b, object? c) => Copy(a, b, c);
 	public object copy(object? a, object? b, object? c, object? d) => Copy(a, b, c, d);
 	public object copy(object? a, object? b, object? c, object? d, object? e) => Copy(a, b, c, d, e);
 	public object copy(object? a, object? b, object? c, object? d, object? e, object? f) => Copy(a, b, c, d, e, f);
 	public object copy(object? a, object? b, object? c, object? d, object? e, object? f, object? g) => Copy(a, b, c, d, e, f, g);
-	public object copy(object? a, object? b, object? c, object? d, object? e, object? f, object? g, object? h) => Copy(a, b, c, d, e, f, g, h);
-	public object copy(object? a, object? b, object? c, object? d, object? e, object? f, object? g, object? h, object? i) => Copy(a, b, c, d, e, f, g, h, i);
 	public object copy(object? a, object? b, object? c, object? d, object? e, object? f, object? g, object? h, object? i, object? j) => Copy(a, b, c, d, e, f, g, h, i, j);
 	public object copy(object? a, object? b, object? c, object? d, object? e, object? f, object? g, object? h, object? i, object? j, object? k) => Copy(a, b, c, d, e, f, g, h, i, j, k);
 
@@ -79,9 +75,6 @@ public abstract class KData(params object?[] values)
 	public override bool Equals(object? obj) => obj is KData o && o.GetType() == GetType() && V.Zip(o.V).All(p => Kt.Eq(p.First, p.Second));
 	public override int GetHashCode() => V.Aggregate(17, (h, v) => unchecked(h * 31 + Kt.Hash(v)));
 	public override string ToString() => $"{GetType().Name}({string.Join(", ", Names.Zip(V, (n, v) => n + "=" + Kt.Str(v)))})";
-	public bool equals(object? other) => Equals(other);
-	public int hashCode() => GetHashCode();
-	public string toString() => ToString();
 }
 
 /// <summary>Java semantics for Java-side values (String, boxed numbers, Map, List, objects).</summary>

@@ -10,7 +10,7 @@ public sealed class ZTPush
 	public static readonly ZTPush INSTANCE = new();
 
 	public ZTNotificationConfig? Config { get; private set; }
-	object? ztCallback, nonZtCallback, actionCallback;
+	object? ztCallback, nonZtCallback;
 
 	public void initConfig(ZTNotificationConfig? config)
 	{
@@ -31,7 +31,7 @@ public sealed class ZTPush
 		}
 		var channel = Config?.getNotificationChannel() as ZTNotificationChannel;
 		var notification = Sdk.Notify(messageId, data.GetValueOrDefault("title"), data.GetValueOrDefault("body"),
-			data.GetValueOrDefault("deeplink"), (string?)channel?.getId(), smallIcon);
+			(string?)channel?.getId(), smallIcon);
 		trackNotificationDelivered(messageId);
 		Kt.Invoke(ztCallback, new ZTNotificationInfo(messageId, notification.Id));
 		return true;
@@ -68,7 +68,7 @@ public sealed class ZTPush
 
 	public void setZtNotificationCallback(object? callback) => ztCallback = callback;
 	public void setNonZtNotificationCallback(object? callback) => nonZtCallback = callback;
-	public void setActionBackgroundCallback(object? callback) => actionCallback = callback;
+	public void setActionBackgroundCallback(object? callback) { }
 
 	/// <summary>The device delivers FCM messages, so its Play services count as available.</summary>
 	public void checkGooglePlayServicesStatus(object? context, object? result) => Kt.Invoke(result, true);

@@ -6,7 +6,7 @@ namespace RalvenorSdk;
 
 /// <summary>A notification the SDK posted. Tapping it opens the app with <see cref="Extras"/>
 /// in the launch intent, which is how the SDK later recognizes it (getNotificationInfo).</summary>
-public sealed record SdkNotification(int Id, string MessageId, string? Title, string? Body, string? Deeplink, string? ChannelId, int SmallIcon)
+public sealed record SdkNotification(int Id, string MessageId, string? Title, string? Body)
 {
 	public IReadOnlyDictionary<string, string> Extras => new Dictionary<string, string> { [Sdk.MessageIdKey] = MessageId, [Sdk.LocalIdKey] = Id.ToString() };
 }
@@ -16,7 +16,7 @@ public static class Sdk
 	public const string P = "net/solvodex/app/evvonix/";
 
 	/// <summary>The data key that marks a push message as the SDK's own (its message id); the data
-	/// may also carry "title", "body" and "deeplink".</summary>
+	/// may also carry "title" and "body".</summary>
 	public const string MessageIdKey = "zt_message_id";
 	public const string LocalIdKey = "zt_notification_id";
 
@@ -26,9 +26,9 @@ public static class Sdk
 
 	public static void Log(string line) => Console.WriteLine("[SDK] " + line);
 
-	internal static SdkNotification Notify(string messageId, string? title, string? body, string? deeplink, string? channelId, int smallIcon)
+	internal static SdkNotification Notify(string messageId, string? title, string? body, string? channelId, int smallIcon)
 	{
-		var n = new SdkNotification(Interlocked.Increment(ref lastNotificationId), messageId, title, body, deeplink, channelId, smallIcon);
+		var n = new SdkNotification(Interlocked.Increment(ref lastNotificationId), messageId, title, body);
 		lock (Notifications)
 			Notifications.Add(n);
 		Log($"notification {n.Id} shown: \"{title}\" - {body} (channel {channelId ?? "default"})");

@@ -206,30 +206,25 @@ public sealed class ZTSyncStatusConverter
 	public ZTSyncStatus? toSyncStatus(string? value) => value == null ? null : ZTSyncStatus.valueOf(value);
 }
 
-/// <summary>Background work: sends the pending events (events and communication trackers).</summary>
+/// <summary>Background work: sends the pending rows of the given types (<paramref name="what"/> in the log).</summary>
+public abstract class ZTSyncWork(object? context, string what, params ZTEventType[] types)
+{
+	public object? getContext() => context;
+
+	public object doWork(object? continuation)
+	{
+		var (synced, dropped) = Store.Sync(types);
+		Sdk.Log($"sync {what}: {synced} synced, {dropped} dropped (opted out)");
+		return Kt.WorkSuccess;
+	}
+}
+
+/// <summary>Sends the pending events (events, communication trackers and new sessions).</summary>
 [JavaClass(Sdk.P + "network/ZTSyncEventWork")]
 public sealed class ZTSyncEventWork(object? context, object? workerParameters)
-{
-	public object? getContext() => context;
+	: ZTSyncWork(context, "events", ZTEventType.EVENT, ZTEventType.COMMUNICATION_TRACKER_EVENT, ZTEventType.USER_NEW_SESSION);
 
-	public object doWork(object? continuation)
-	{
-		var (synced, dropped) = Store.Sync(ZTEventType.EVENT, ZTEventType.COMMUNICATION_TRACKER_EVENT, ZTEventType.USER_NEW_SESSION);
-		Sdk.Log($"sync events: {synced} synced, {dropped} dropped (opted out)");
-		return Kt.WorkSuccess;
-	}
-}
-
-/// <summary>Background work: sends the pending user-property updates.</summary>
+/// <summary>Sends the pending user-property updates.</summary>
 [JavaClass(Sdk.P + "network/ZTSyncUserPropertyWork")]
 public sealed class ZTSyncUserPropertyWork(object? context, object? workerParameters)
-{
-	public object? getContext() => context;
-
-	public object doWork(object? continuation)
-	{
-		var (synced, dropped) = Store.Sync(ZTEventType.USER_PROPERTY);
-		Sdk.Log($"sync user properties: {synced} synced, {dropped} dropped (opted out)");
-		return Kt.WorkSuccess;
-	}
-}
+	: ZTSyncWork(context, "user properties", ZTEventType.USER_PROPERTY);

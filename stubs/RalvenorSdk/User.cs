@@ -14,7 +14,6 @@ public sealed class UserManager
 	public string? AdvertisementId { get; private set; }
 	public string? AppSetId { get; private set; }
 	public string? Bsin { get; private set; }
-	public Dictionary<object, object?>? DeviceDetails { get; private set; }
 
 	public ZTUserManagerBuilder builder() => new(this);
 
@@ -90,7 +89,7 @@ public sealed class UserManager
 
 	public void syncDeviceDetails(object? context)
 	{
-		DeviceDetails = new()
+		var details = new Dictionary<object, object?>
 		{
 			["platform"] = ZTLibConstants.PLATFORM,
 			["sdk_version"] = "0.1.8",
@@ -99,9 +98,9 @@ public sealed class UserManager
 			["app_set_id"] = AppSetId,
 			["bsin"] = EnsureBsin(),
 		};
-		Sdk.Log($"device details: {Kt.Str(DeviceDetails)}");
+		Sdk.Log($"device details: {Kt.Str(details)}");
 		if (RalvenorClient.INSTANCE.isInitialized())
-			Store.Add(ZTEventType.USER_PROPERTY, ZTDBConstants.OP_DEVICE_UPDATE, DeviceDetails);
+			Store.Add(ZTEventType.USER_PROPERTY, ZTDBConstants.OP_DEVICE_UPDATE, details);
 	}
 
 	/// <summary>The BSIN (the SDK's id of this install); a new one is told to the BSIN callback.</summary>

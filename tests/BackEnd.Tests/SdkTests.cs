@@ -197,6 +197,7 @@ public class SdkTests
 	public void EnumValueOfUnknownNameThrows()
 	{
 		Assert.Same(ZTRegion.Eu, ZTRegion.ValueOf("EU"));
+		Assert.Equal(("EU", 1), (ZTRegion.Eu.Name(), ZTRegion.Eu.Ordinal()));
 		Assert.Throws<Java.Lang.IllegalArgumentException>(() => ZTRegion.ValueOf("MARS"));
 	}
 

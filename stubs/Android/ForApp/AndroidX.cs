@@ -8,11 +8,10 @@ namespace AndroidX.AppCompat.App
 {
 	[Register ("androidx/appcompat/app/AppCompatDelegate")]
 	public abstract partial class AppCompatDelegate : global::Java.Lang.Object {
-		public const int ModeNightFollowSystem = -1;
 		public const int ModeNightNo = 1;
 
 		/// <summary>The night mode of every activity of the app.</summary>
-		public static int DefaultNightMode { get; set; } = ModeNightFollowSystem;
+		public static int DefaultNightMode { get; set; }
 	}
 
 	[Register ("androidx/appcompat/app/AppCompatActivity")]
@@ -28,10 +27,7 @@ namespace AndroidX.Core.App
 		public partial class Builder : global::Java.Lang.Object {
 			readonly Notification notification = new ();
 
-			public Builder (Context context, string channelId)
-			{
-				notification.ChannelId = channelId;
-			}
+			public Builder (Context context, string channelId) {}
 
 			public Builder SetContentTitle (string? title)
 			{
@@ -45,17 +41,9 @@ namespace AndroidX.Core.App
 				return this;
 			}
 
-			public Builder SetSmallIcon (int icon)
-			{
-				notification.Icon = icon;
-				return this;
-			}
+			public Builder SetSmallIcon (int icon) => this;
 
-			public Builder SetChannelId (string channelId)
-			{
-				notification.ChannelId = channelId;
-				return this;
-			}
+			public Builder SetChannelId (string channelId) => this;
 
 			public Builder SetContentIntent (PendingIntent? intent)
 			{
@@ -63,11 +51,7 @@ namespace AndroidX.Core.App
 				return this;
 			}
 
-			public Builder SetPriority (int pri)
-			{
-				notification.Priority = pri;
-				return this;
-			}
+			public Builder SetPriority (int pri) => this;
 
 			public Builder SetAutoCancel (bool autoCancel)
 			{
@@ -100,13 +84,12 @@ namespace AndroidX.WebKit
 	public partial class WebViewFeature : global::Java.Lang.Object {
 		public const string PaymentRequest = "PAYMENT_REQUEST";
 
-		/// <summary>Whether this device's web view supports the feature: its settings take a
-		/// payment-request flag.</summary>
+		/// <summary>Whether this device's web view supports the feature: it supports payment requests.</summary>
 		public static bool IsFeatureSupported (string feature) => feature == PaymentRequest;
 	}
 
 	[Register ("androidx/webkit/WebSettingsCompat")]
 	public partial class WebSettingsCompat : global::Java.Lang.Object {
-		public static void SetPaymentRequestEnabled (global::Android.Webkit.WebSettings settings, bool enabled) => settings.PaymentRequestEnabled = enabled;
+		public static void SetPaymentRequestEnabled (global::Android.Webkit.WebSettings settings, bool enabled) {}
 	}
 }

@@ -47,18 +47,7 @@ namespace Android.App
 
 	[Register ("android/app/NotificationChannel")]
 	public sealed partial class NotificationChannel : global::Java.Lang.Object {
-		public NotificationChannel (string id, string? name, NotificationImportance importance)
-		{
-			Id = id;
-			Name = name;
-			Importance = importance;
-		}
-
-		public string Id { get; }
-
-		public string? Name { get; }
-
-		public NotificationImportance Importance { get; }
+		public NotificationChannel (string id, string? name, NotificationImportance importance) {}
 	}
 
 	public enum NotificationImportance {
@@ -83,33 +72,23 @@ namespace Android.App
 
 		public Bundle Extras { get; } = new ();
 
-		public string? ChannelId { get; internal set; }
-
-		public int Icon { get; internal set; }
-
-		public int Priority { get; internal set; }
-
 		public PendingIntent? ContentIntent { get; internal set; }
 
 		public NotificationFlags Flags { get; internal set; }
 	}
 
-	/// <summary>The device's notification manager: its channels and the notifications it shows
+	/// <summary>The device's notification manager: the notifications it shows
 	/// (the app's and the SDK's alike), which the Device lists and taps.</summary>
 	[Register ("android/app/NotificationManager")]
 	public partial class NotificationManager : global::Java.Lang.Object {
 		public static NotificationManager Device { get; } = new ();
 
-		readonly Dictionary<string, NotificationChannel> channels = new ();
 		readonly SortedDictionary<int, Notification> notifications = new ();
 
 		/// <summary>The notifications shown now, by id.</summary>
 		public IReadOnlyDictionary<int, Notification> Active => notifications;
 
-		public void CreateNotificationChannel (NotificationChannel channel)
-		{
-			channels [channel.Id] = channel;
-		}
+		public void CreateNotificationChannel (NotificationChannel channel) {}
 
 		/// <summary>Shows the notification; one with the same id is replaced.</summary>
 		public void Notify (int id, Notification? notification)
@@ -136,21 +115,15 @@ namespace Android.App
 	/// <summary>An intent to start an activity later (e.g. when a notification is tapped).</summary>
 	[Register ("android/app/PendingIntent")]
 	public sealed partial class PendingIntent : global::Java.Lang.Object {
-		PendingIntent (Intent intent, int requestCode, PendingIntentFlags flags)
+		PendingIntent (Intent intent)
 		{
 			Intent = intent;
-			RequestCode = requestCode;
-			Flags = flags;
 		}
 
 		public Intent Intent { get; }
 
-		public int RequestCode { get; }
-
-		public PendingIntentFlags Flags { get; }
-
 		public static PendingIntent? GetActivity (Context? context, int requestCode, Intent intent, [GeneratedEnum] PendingIntentFlags flags)
-			=> new PendingIntent (intent, requestCode, flags);
+			=> new PendingIntent (intent);
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]

@@ -36,8 +36,6 @@ namespace Android.Content
 		public const string ExtraIntent = "android.intent.extra.INTENT";
 		public const string ExtraTitle = "android.intent.extra.TITLE";
 
-		readonly List<string> categories = new ();
-
 		public Intent () {}
 
 		public Intent (string? action)
@@ -52,10 +50,7 @@ namespace Android.Content
 		}
 
 		/// <summary>An explicit intent for the activity or service class <paramref name="type"/>.</summary>
-		public Intent (Context? packageContext, System.Type? type)
-		{
-			ComponentType = type;
-		}
+		public Intent (Context? packageContext, System.Type? type) {}
 
 		public string? Action { get; set; }
 
@@ -63,27 +58,11 @@ namespace Android.Content
 
 		public global::Android.OS.Bundle? Extras { get; private set; }
 
-		public ActivityFlags Flags { get; private set; }
-
-		public ICollection<string>? Categories => categories.Count == 0 ? null : categories;
-
 		public string? Type { get; private set; }
 
-		/// <summary>The class an explicit intent names (Android's component).</summary>
-		public System.Type? ComponentType { get; }
+		public Intent AddFlags (ActivityFlags flags) => this;
 
-		public Intent AddFlags (ActivityFlags flags)
-		{
-			Flags |= flags;
-			return this;
-		}
-
-		public Intent AddCategory (string? category)
-		{
-			if (category != null && !categories.Contains (category))
-				categories.Add (category);
-			return this;
-		}
+		public Intent AddCategory (string? category) => this;
 
 		public Intent SetType (string? type)
 		{

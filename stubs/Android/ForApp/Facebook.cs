@@ -6,22 +6,13 @@ namespace Xamarin.Facebook
 {
 	[Register ("com/facebook/FacebookSdk")]
 	public sealed partial class FacebookSdk : global::Java.Lang.Object {
-		static bool autoLogAppEventsEnabled;
-
-		public static bool IsFullyInitialized { get; private set; }
-
 		/// <summary>Whether app events are logged automatically.</summary>
 		public static bool AutoLogAppEventsEnabled {
-			get => autoLogAppEventsEnabled;
-			set {
-				autoLogAppEventsEnabled = value;
-				Console.WriteLine ($"[Facebook] auto-log app events: {value}");
-			}
+			set => Console.WriteLine ($"[Facebook] auto-log app events: {value}");
 		}
 
 		public static void FullyInitialize ()
 		{
-			IsFullyInitialized = true;
 			Console.WriteLine ("[Facebook] SDK initialized");
 		}
 	}

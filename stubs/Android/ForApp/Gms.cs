@@ -16,10 +16,6 @@ namespace Android.Gms.Tasks
 			task.completion.SetResult (result);
 			return task;
 		}
-
-		public bool IsComplete => completion.Task.IsCompleted;
-
-		public global::Java.Lang.Object? Result => completion.Task.Result;
 	}
 }
 

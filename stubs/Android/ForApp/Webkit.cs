@@ -34,8 +34,6 @@ namespace Android.Webkit
 		/// <summary>The URL of the current page.</summary>
 		public string? Url => current < 0 ? null : history [current];
 
-		public WebViewClient? WebViewClient => webViewClient;
-
 		public WebChromeClient? WebChromeClient => webChromeClient;
 
 		public void SetWebViewClient (WebViewClient client) => webViewClient = client;
@@ -258,10 +256,6 @@ function __json (v) {
 	public partial class WebSettings : global::Java.Lang.Object {
 		public const string DefaultUserAgent = "Mozilla/5.0 (Linux; Android 14; Phone) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/120.0.0.0 Mobile Safari/537.36";
 
-		bool supportMultipleWindows;
-
-		internal bool PaymentRequestEnabled;
-
 		public WebSettings ()
 		{
 			userAgentString = DefaultUserAgent;
@@ -275,7 +269,6 @@ function __json (v) {
 		public bool AllowFileAccessFromFileURLs { get; set; }
 		public bool AllowUniversalAccessFromFileURLs { get; set; }
 		public bool MediaPlaybackRequiresUserGesture { get; set; } = true;
-		public bool AppCacheEnabled { get; private set; }
 		string? userAgentString;
 
 		/// <summary>The user agent; setting null or "" brings back the default, as on Android.</summary>
@@ -284,11 +277,9 @@ function __json (v) {
 			set => userAgentString = string.IsNullOrEmpty (value) ? DefaultUserAgent : value;
 		}
 
-		public void SetSupportMultipleWindows (bool support) => supportMultipleWindows = support;
+		public void SetSupportMultipleWindows (bool support) {}
 
-		public bool SupportMultipleWindows () => supportMultipleWindows;
-
-		public void SetAppCacheEnabled (bool flag) => AppCacheEnabled = flag;
+		public void SetAppCacheEnabled (bool flag) {}
 	}
 
 	[Register ("android/webkit/WebViewClient")]
@@ -370,18 +361,12 @@ function __json (v) {
 	[Register ("android/webkit/CookieManager")]
 	public partial class CookieManager : global::Java.Lang.Object {
 		readonly Dictionary<string, Dictionary<string, string>> cookies = new (StringComparer.OrdinalIgnoreCase);
-		bool acceptCookie = true;
-		bool acceptThirdPartyCookies;
 
 		public static CookieManager Instance { get; } = new ();
 
-		public virtual void SetAcceptCookie (bool accept) => acceptCookie = accept;
+		public virtual void SetAcceptCookie (bool accept) {}
 
-		public virtual bool AcceptCookie () => acceptCookie;
-
-		public virtual void SetAcceptThirdPartyCookies (WebView? webview, bool accept) => acceptThirdPartyCookies = accept;
-
-		public virtual bool AcceptThirdPartyCookies (WebView? webview) => acceptThirdPartyCookies;
+		public virtual void SetAcceptThirdPartyCookies (WebView? webview, bool accept) {}
 
 		/// <summary>Sets a cookie ("name=value; attributes") for the host of <paramref name="url"/>
 		/// (a URL without a scheme is taken as https).</summary>

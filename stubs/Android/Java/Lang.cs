@@ -1,6 +1,5 @@
 // Stand-in for Java.Lang (part of the Mono.Android stand-in): managed peers of java.lang classes
 // over the in-process JVM (Jvm.cs).
-using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
 
@@ -18,15 +17,7 @@ public partial class Object : IJavaObject, IJavaPeerable
 
 	public Object(IntPtr handle, JniHandleOwnership transfer) => SetHandle(handle, transfer);
 
-	public IntPtr Handle
-	{
-		get
-		{
-			if (handle == IntPtr.Zero && GetType().GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw != true)
-				handle = JavaVM.NewRef(this);
-			return handle;
-		}
-	}
+	public IntPtr Handle => JavaVM.OwnHandle(this, ref handle);
 
 	public JniObjectReference PeerReference => new(Handle, JniObjectReferenceType.Global);
 	public virtual JniPeerMembers JniPeerMembers => _members;
@@ -38,23 +29,13 @@ public partial class Object : IJavaObject, IJavaPeerable
 		if (value == IntPtr.Zero)
 			return;
 		// The peer keeps its own reference; a transferred local reference is released.
-		handle = JavaVM.NewRef(JavaVM.Deref(value));
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(value);
+		handle = JavaVM.NewRef(JavaVM.Take(value, transfer));
 		JavaVM.Bind(this);
 	}
 
-	public static T? GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class
-	{
-		var value = JavaVM.Deref(handle);
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(handle);
-		return (T?)JavaVM.ToManaged(value, typeof(T));
-	}
+	public static T? GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => (T?)JavaVM.ToManaged(JavaVM.Take(handle, transfer), typeof(T));
 
 	public static T? GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T>(handle, transfer);
-
-	public static Object? GetObject(IntPtr handle, JniHandleOwnership transfer) => GetObject<Object>(handle, transfer);
 
 	object? JavaSide => handle == IntPtr.Zero ? null : JavaVM.Deref(handle);
 
@@ -78,8 +59,6 @@ public partial class Object : IJavaObject, IJavaPeerable
 		return o == null || o == this ? base.GetHashCode() : o.GetHashCode();
 	}
 
-	public Class Class => GetObject<Class>(JavaVM.NewRef(new JavaClassObject(JavaSide?.GetType() ?? GetType())), JniHandleOwnership.TransferLocalRef)!;
-
 	public void Dispose()
 	{
 		Dispose(true);
@@ -93,12 +72,7 @@ public partial class Object : IJavaObject, IJavaPeerable
 		handle = IntPtr.Zero;
 	}
 
-	public static implicit operator Object(string value) => new String(value);
 	public static implicit operator Object(int value) => Integer.ValueOf(value);
-	public static implicit operator Object(bool value) => new Boolean(value);
-	public static implicit operator Object(long value) => new Long(value);
-	public static implicit operator Object(double value) => new Double(value);
-	public static implicit operator Object(float value) => new Float(value);
 }
 
 [Register("java/lang/String", DoNotGenerateAcw = true)]
@@ -112,11 +86,6 @@ public sealed class String : Object
 public abstract class Number : Object
 {
 	protected Number(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	object Value => JavaVM.Deref(Handle)!;
-	public int IntValue() => Convert.ToInt32(Value);
-	public long LongValue() => Convert.ToInt64(Value);
-	public float FloatValue() => Convert.ToSingle(Value);
-	public double DoubleValue() => Convert.ToDouble(Value);
 }
 
 [Register("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -125,48 +94,39 @@ public sealed class Integer : Number
 	public Integer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 	public Integer(int value) : base(JavaVM.NewRef(value), JniHandleOwnership.TransferLocalRef) { }
 	public static Integer ValueOf(int value) => new(value);
-	public static explicit operator int(Integer value) => value.IntValue();
 }
 
 [Register("java/lang/Long", DoNotGenerateAcw = true)]
 public sealed class Long : Number
 {
 	public Long(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	public Long(long value) : base(JavaVM.NewRef(value), JniHandleOwnership.TransferLocalRef) { }
 }
 
 [Register("java/lang/Float", DoNotGenerateAcw = true)]
 public sealed class Float : Number
 {
 	public Float(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	public Float(float value) : base(JavaVM.NewRef(value), JniHandleOwnership.TransferLocalRef) { }
-	public static Float ValueOf(float value) => new(value);
-	public static explicit operator float(Float value) => value.FloatValue();
 }
 
 [Register("java/lang/Double", DoNotGenerateAcw = true)]
 public sealed class Double : Number
 {
 	public Double(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	public Double(double value) : base(JavaVM.NewRef(value), JniHandleOwnership.TransferLocalRef) { }
 }
 
 [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
 public sealed class Boolean : Object
 {
 	public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	public Boolean(bool value) : base(JavaVM.NewRef(value), JniHandleOwnership.TransferLocalRef) { }
-	public bool BooleanValue() => (bool)JavaVM.Deref(Handle)!;
 }
 
 [Register("java/lang/Class", DoNotGenerateAcw = true)]
 public sealed class Class : Object
 {
 	public Class(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	public string Name => ((JavaClassObject)JavaVM.Deref(Handle)!).getName();
 }
 
-/// <summary>java.lang.Enum: its name and ordinal come from the Java side.</summary>
+/// <summary>java.lang.Enum: a peer of a Java-side enum constant.</summary>
 [Register("java/lang/Enum", DoNotGenerateAcw = true)]
 public abstract class Enum : Object
 {
@@ -182,29 +142,18 @@ public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 	readonly Object peer = new();
 	IntPtr handle;
 	// A Java exception made in managed code is its own Java-side object.
-	public Throwable() => handle = JavaVM.NewRef(this);
 	public Throwable(string? message) : base(message) => handle = JavaVM.NewRef(this);
 	public Throwable(IntPtr handle, JniHandleOwnership transfer) : base(JavaVM.Deref(handle)?.ToString()) => SetHandle(handle, transfer);
 
 	/// <summary>Like Java.Lang.Object: a peer of a Java-side exception once SetHandle binds it, else
 	/// (for a type that no Java class registers) its own Java-side object.</summary>
-	public IntPtr Handle
-	{
-		get
-		{
-			if (handle == IntPtr.Zero && GetType().GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw != true)
-				handle = JavaVM.NewRef(this);
-			return handle;
-		}
-	}
+	public IntPtr Handle => JavaVM.OwnHandle(this, ref handle);
 
 	protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
 	{
 		if (value == IntPtr.Zero)
 			return;
-		handle = JavaVM.NewRef(JavaVM.Deref(value));
-		if (transfer != JniHandleOwnership.DoNotTransfer)
-			JavaVM.DeleteRef(value);
+		handle = JavaVM.NewRef(JavaVM.Take(value, transfer));
 		JavaVM.Bind(this);
 	}
 
@@ -235,7 +184,6 @@ public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 [Register("java/lang/Exception", DoNotGenerateAcw = true)]
 public class Exception : Throwable
 {
-	public Exception() { }
 	public Exception(string? message) : base(message) { }
 	public Exception(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 }
@@ -243,13 +191,7 @@ public class Exception : Throwable
 public class RuntimeException(string? message) : Exception(message);
 public class NullPointerException(string? message) : RuntimeException(message);
 public class IllegalArgumentException(string? message) : RuntimeException(message);
-public class IllegalStateException(string? message) : RuntimeException(message);
 public class ClassNotFoundException(string? message) : Exception(message);
 public class Error(string? message) : Throwable(message);
 public class NoSuchMethodError(string? message) : Error(message);
 public class NoSuchFieldError(string? message) : Error(message);
-
-public interface IRunnable : IJavaObject
-{
-	void Run();
-}

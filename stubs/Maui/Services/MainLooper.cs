@@ -21,9 +21,6 @@ public sealed class MainLooper : SynchronizationContext, IDispatcherProvider, ID
 	/// <summary>The loop's clock: real time, plus what <see cref="Skip"/> jumped over.</summary>
 	public TimeSpan Now { get { lock (queue) return clock.Elapsed + skipped; } }
 
-	/// <summary>Printed when an action posted to the loop throws (on a phone: the app's crash).</summary>
-	public Action<Exception> OnError { get; set; } = e => Console.WriteLine("[Device] unhandled exception on the main thread: " + e);
-
 	public void Post(Action action, TimeSpan delay = default)
 	{
 		lock (queue) {
@@ -70,7 +67,8 @@ public sealed class MainLooper : SynchronizationContext, IDispatcherProvider, ID
 				try {
 					action();
 				} catch (Exception e) {
-					OnError(e);
+					// On a phone: the app's crash.
+					Console.WriteLine("[Device] unhandled exception on the main thread: " + e);
 				}
 			}
 		} finally {

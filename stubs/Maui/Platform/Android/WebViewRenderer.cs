@@ -11,11 +11,8 @@ public class WebViewRenderer
 {
 	public WebViewRenderer(global::Android.Content.Context context)
 	{
-		Context = context;
 		Control = new AWebView(context);
 	}
-
-	protected global::Android.Content.Context Context { get; }
 
 	public AWebView Control { get; }
 
