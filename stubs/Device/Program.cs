@@ -1,5 +1,5 @@
 // The Device's start: `dotnet run --project stubs/Device -- --data DIR [--script FILE] [--rooted]
-// [--grant PERMISSION]...` launches the app, then runs one command a line from standard input or the script.
+// [--grant PERMISSION]... [--installed PACKAGE]...` launches the app, then runs one command a line from standard input or the script.
 using AndroidDevice;
 
 string data = "device-data";
@@ -14,8 +14,9 @@ for (var i = 0; i < args.Length; i++) {
 	case "--rooted": rooted = true; break;
 	case "--min-app-version" when i + 1 < args.Length: DmsServer.Current.MinAppVersion = args[++i]; break;
 	case "--dms-down": DmsServer.Current.Down = true; break;
+	case "--installed" when i + 1 < args.Length: Android.Content.PM.PackageManager.InstalledPackages.Add(args[++i]); break;
 	default:
-		Console.Error.WriteLine("usage: Device --data DIR [--script FILE] [--rooted] [--grant PERMISSION]... [--min-app-version V] [--dms-down]");
+		Console.Error.WriteLine("usage: Device --data DIR [--script FILE] [--rooted] [--grant PERMISSION]... [--min-app-version V] [--dms-down] [--installed PACKAGE]...");
 		return 2;
 	}
 }

@@ -193,13 +193,8 @@ public static class Kt
 
 	public static string? IntentExtra(object? intent, string key) => (intent as Android.Content.Intent)?.Extras?.GetString(key);
 
-	// The Context stand-in may give display metrics (Resources.DisplayMetrics.Density); without
-	// them the baseline density (160 dpi, 1 px per dp) applies.
-	public static float Density(object? context)
-	{
-		static object? Read(object? o, string property) => o?.GetType().GetProperty(property)?.GetValue(o);
-		return Read(Read(Read(context, "Resources"), "DisplayMetrics"), "Density") as float? ?? 1f;
-	}
+	// context.getResources().getDisplayMetrics().density
+	public static float Density(object? context) => ((Android.Content.Context)context!).Resources.DisplayMetrics.Density;
 
 	// Parcel: values written in order are read back in order.
 	static readonly ConditionalWeakTable<object, Queue<object?>> parcels = new();

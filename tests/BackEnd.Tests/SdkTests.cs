@@ -185,6 +185,9 @@ public class SdkTests
 	{
 		Assert.Equal(1704067200000L, CommonExtnKt.IsoToMilliSeconds("2024-01-01T00:00:00Z"));
 		Assert.Equal(0L, CommonExtnKt.IsoToMilliSeconds("yesterday"));
+		var screen = new Android.App.Application();
+		screen.Resources.DisplayMetrics.Density = 2.5f;
+		Assert.Equal(25, Net.Solvodex.App.Evvonix.Common.Utils.Instance.DpToPx(10, screen));
 		var request = new ZTRequest("https://api.example/v1", ZTHttpMethod.Post, null, new Dictionary<string, string> { ["k"] = "v" }, true);
 		Assert.True(ZTResponseKt.IsSuccess(new ZTResponse(request, 204, "", null)));
 		Assert.False(ZTResponseKt.IsSuccess(new ZTResponse(request, 500, "", null)));
