@@ -30,9 +30,11 @@ data.PutString("title", "Welcome");
 data.PutString("body", "Thanks for joining");
 Console.WriteLine($"20 SDK message handled: {ZTPush.Instance.HandleMessage(app, new RemoteMessage(data), 17301659)}");
 
-// 21 in-app
+// 21 in-app (Initialize started in-app messages)
+client.InApp.Stop();
+var stopped = client.InApp.Status;
 client.InApp.Start();
-Console.WriteLine($"21 in-app status: {client.InApp.Status}");
+Console.WriteLine($"21 in-app status: {stopped} after Stop, {client.InApp.Status} after Start");
 
 // 22 images
 Console.WriteLine($"22 drawable: {client.ImageLoader.GetImageDrawable(new Java.Lang.String("data:image/png;base64,iVBORw0KGgo="), null, null)}");

@@ -35,6 +35,7 @@ public sealed class Phone
 		PlatformServices.Install(dataFolder, app);
 		_ = DmsServer.Current;
 		Firebase.Messaging.FirebaseMessaging.DataFolder = dataFolder;
+		Android.Webkit.WebView.DataFolder = dataFolder;
 		DevicePermissions.Install(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"), grants ?? []);
 		var phone = new Phone();
 		phone.OnMain(() => {
@@ -87,12 +88,8 @@ public sealed class Phone
 		return renderer?.GetType().GetProperty("Control")?.GetValue(renderer) as Android.Webkit.WebView;
 	}
 
-	/// <summary>The URL that a web view shows: its renderer's Android web view's, else its Source.</summary>
-	static string UrlOf(WebView view)
-	{
-		var control = ControlOf(view);
-		return (control != null ? control.Url : (view.Source as UrlWebViewSource)?.Url) ?? "(blank)";
-	}
+	/// <summary>The URL that a web view shows: its renderer's or its handler's Android web view's.</summary>
+	static string UrlOf(WebView view) => (ControlOf(view) ?? view.Handler?.PlatformView as Android.Webkit.WebView)?.Url ?? "(blank)";
 
 	/// <summary>What the screen shows, a line each: the page, its visible texts, buttons, pickers and
 	/// web views, then open alerts and permission requests.</summary>

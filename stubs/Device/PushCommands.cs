@@ -46,8 +46,10 @@ public static class PushCommands
 			return "";
 		case "notifications":
 			var shown = NotificationManager.Device.Active;
+			var channels = NotificationManager.Device.Channels.Values;
 			return string.Join(Environment.NewLine, shown.Select(n => $"  #{n.Key} \"{n.Value.Extras.GetString(Notification.ExtraTitle)}\": {n.Value.Extras.GetString(Notification.ExtraText)}"
-				+ $" (opens {n.Value.ContentIntent?.Intent.Extras?.ToString() ?? "the app"})").Prepend($"notifications ({shown.Count}):"));
+				+ $" (channel {n.Value.ChannelId}, opens {n.Value.ContentIntent?.Intent.Extras?.ToString() ?? "the app"})").Prepend($"notifications ({shown.Count}):")
+				.Append($"channels ({channels.Count()}):").Concat(channels.Select(c => $"  {c.Id} \"{c.Name}\" {c.Importance}{(c.Description != null ? ": " + c.Description : "")}")));
 		case "tap-notification":
 			if (!int.TryParse(arg.TrimStart('#'), out var id) || !NotificationManager.Device.Active.TryGetValue(id, out var notification))
 				return $"[Device] no notification #{arg}";

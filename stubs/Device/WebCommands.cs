@@ -33,9 +33,9 @@ public static class WebCommands
 	/// <summary>The main web view: the one a renderer shows (the app's HybridWebView).</summary>
 	public static AWebView? MainWebView => WebViews().Select(w => w.Control).FirstOrDefault(c => c != null);
 
-	/// <summary>The web views' URLs, main first (a web view without a renderer: its Source).</summary>
+	/// <summary>The web views' URLs, main first (a web view without a renderer: its handler's).</summary>
 	public static string Urls() => !WebViews().Any() ? "no web view on screen" : string.Join("; ", WebViews().Select(w =>
-		$"{(w.Control != null ? "main" : w.View.IsVisible ? "web view" : "hidden")} web view: {w.Control?.Url ?? (w.View.Source as UrlWebViewSource)?.Url ?? "(blank)"}"));
+		$"{(w.Control != null ? "main" : w.View.IsVisible ? "web view" : "hidden")} web view: {(w.Control ?? w.View.Handler?.PlatformView as AWebView)?.Url ?? "(blank)"}"));
 
 	/// <summary>Runs a web command; null when <paramref name="command"/> is not one.</summary>
 	public static string? Run(Phone phone, string command, string arg)

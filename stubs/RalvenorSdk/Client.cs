@@ -75,7 +75,6 @@ public sealed class RalvenorClient
 public sealed class ZTConfig(string? clientSecret, string? clientSiteId, bool optIn, ZTRegion? region, ZTAppEnvironment? appEnvironment, bool isLoggingEnabled)
 	: KData(clientSecret, clientSiteId, optIn, region, appEnvironment, isLoggingEnabled)
 {
-	public static readonly ZTConfigCompanion Companion = new();
 	public object? getClientSecret() => V[0];
 	public object? getClientSiteId() => V[1];
 	public object? getOptIn() => V[2];
@@ -84,14 +83,6 @@ public sealed class ZTConfig(string? clientSecret, string? clientSiteId, bool op
 	public object? isLoggingEnabled() => V[5];
 	public object toJson() => Kt.Json(("clientSecret", V[0]), ("clientSiteId", V[1]), ("optIn", V[2]), ("region", Kt.Str(V[3])),
 		("appEnvironment", ((ZTAppEnvironment?)V[4])?.getValue()), ("isLoggingEnabled", V[5]));
-}
-
-[JavaClass(Sdk.P + "ZTConfig$Companion")]
-public sealed class ZTConfigCompanion
-{
-	public ZTConfig fromJson(object? json) => new((string?)Kt.Get(json, "clientSecret"), (string?)Kt.Get(json, "clientSiteId"),
-		Kt.Get(json, "optIn") is true, ZTRegion.valueOf((string?)Kt.Get(json, "region") ?? "US"),
-		ZTAppEnvironment.Companion.fromString((string?)Kt.Get(json, "appEnvironment")), Kt.Get(json, "isLoggingEnabled") is true);
 }
 
 [JavaClass(Sdk.P + "network/ZTRegion")]
@@ -104,17 +95,7 @@ public sealed class ZTRegion : KEnum<ZTRegion>
 public sealed class ZTAppEnvironment(string value) : KEnum<ZTAppEnvironment>
 {
 	public static readonly ZTAppEnvironment PRODUCTION = new("production"), SANDBOX = new("sandbox");
-	public static readonly ZTAppEnvironmentCompanion Companion = new();
 	public string getValue() => value;
-}
-
-[JavaClass(Sdk.P + "common/ZTAppEnvironment$Companion")]
-public sealed class ZTAppEnvironmentCompanion
-{
-	/// <summary>The environment whose value or name matches, ignoring case; production otherwise.</summary>
-	public ZTAppEnvironment fromString(string? value) => ZTAppEnvironment.values()
-		.FirstOrDefault(e => string.Equals(e.getValue(), value, StringComparison.OrdinalIgnoreCase) || string.Equals(e.name(), value, StringComparison.OrdinalIgnoreCase))
-		?? ZTAppEnvironment.PRODUCTION;
 }
 
 [JavaClass(Sdk.P + "BuildConfig")]

@@ -20,7 +20,7 @@ public sealed class Utils
 	public static readonly Utils INSTANCE = new();
 
 	/// <summary>Density-independent pixels to pixels, by the context's display density.</summary>
-	public int dpToPx(int dp, object? context) => (int)Math.Round(dp * Kt.Density(context));
+	public int dpToPx(int dp, object? context) => (int)(dp * Kt.Density(context) + 0.5f);
 }
 
 [JavaClass(Sdk.P + "common/ZTMapObserver$DefaultImpls")]
@@ -67,16 +67,8 @@ public sealed class ReportErrorPriority(string priority) : KEnum<ReportErrorPrio
 public sealed class FeatureFlagState(int state) : KEnum<FeatureFlagState>
 {
 	public static readonly FeatureFlagState REMOTE_ENABLED = new(1), REMOTE_DISABLED = new(0), CLIENT_DISABLED = new(2);
-	public static readonly FeatureFlagStateCompanion Companion = new();
 	public int getState() => state;
 	public bool isFeatureEnabled() => this == REMOTE_ENABLED;
-}
-
-[JavaClass(Sdk.P + "feature_flag/FeatureFlagState$Companion")]
-public sealed class FeatureFlagStateCompanion
-{
-	/// <summary>The state stored as the given number; no stored state means enabled.</summary>
-	public FeatureFlagState fromState(int? state) => FeatureFlagState.values().FirstOrDefault(s => s.getState() == state) ?? FeatureFlagState.REMOTE_ENABLED;
 }
 
 [JavaClass(Sdk.P + "logger/ZTLogLevel")]
@@ -148,7 +140,6 @@ public sealed class ZTOptInStatus : KEnum<ZTOptInStatus>
 public sealed class ZTRequest(string? url, ZTHttpMethod? method, object? body, Dictionary<object, object?>? headers, bool redirect)
 	: KData(url, method, body, headers, redirect)
 {
-	public static readonly ZTRequestCompanion Companion = new();
 	public object? getUrl() => V[0];
 	public object? getMethod() => V[1];
 	public object? getBody() => V[2];
@@ -164,17 +155,6 @@ public sealed class ZTRequest(string? url, ZTHttpMethod? method, object? body, D
 		["headers"] = Kt.ToNode(V[3]),
 		["redirect"] = (bool)V[4]!,
 	}.ToJsonString();
-}
-
-[JavaClass(Sdk.P + "network/ZTRequest$Companion")]
-public sealed class ZTRequestCompanion
-{
-	public ZTRequest fromJson(string? json)
-	{
-		var o = JsonNode.Parse(json ?? "")?.AsObject() ?? throw new Java.Lang.IllegalArgumentException("empty request JSON");
-		return new((string?)o["url"], ZTHttpMethod.valueOf((string?)o["method"]), Kt.FromNode(o["body"]),
-			o["headers"]?.AsObject().ToDictionary(p => (object)p.Key, p => (object?)(string?)p.Value), (bool?)o["redirect"] ?? false);
-	}
 }
 
 [JavaClass(Sdk.P + "network/ZTResponse")]

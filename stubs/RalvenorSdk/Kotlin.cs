@@ -11,13 +11,12 @@ using Java.Interop;
 namespace RalvenorSdk.JavaSide;
 
 /// <summary>A Kotlin enum class: constants are its public static fields of its own type, in
-/// declaration order; values, valueOf, getEntries, name, ordinal and toString come from here.</summary>
+/// declaration order; values, valueOf, getEntries, name and toString come from here.</summary>
 public abstract class KEnum<T> : IKEnum where T : KEnum<T>
 {
 	static int count;
 	readonly int ord = count++;
 
-	public int ordinal() => ord;
 	public string name() => typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).First(f => ReferenceEquals(f.GetValue(null), this)).Name;
 	public override string ToString() => name();
 

@@ -12,10 +12,14 @@ public sealed class ZTPush
 	public ZTNotificationConfig? Config { get; private set; }
 	object? ztCallback, nonZtCallback;
 
+	/// <summary>Keeps the config and creates its notification channel, on which the SDK's notifications are posted.</summary>
 	public void initConfig(ZTNotificationConfig? config)
 	{
 		Config = config;
 		Sdk.Log($"push config: {config}");
+		if (config?.getNotificationChannel() is ZTNotificationChannel { } channel && channel.getId() is string id)
+			Android.App.NotificationManager.Device.CreateNotificationChannel(new Android.App.NotificationChannel(id, (string?)channel.getName(), Android.App.NotificationImportance.Default)
+				{ Description = (string?)channel.getDescription() });
 	}
 
 	/// <summary>Shows a notification for an SDK message (its data carries <see cref="Sdk.MessageIdKey"/>)
@@ -31,7 +35,7 @@ public sealed class ZTPush
 		}
 		var channel = Config?.getNotificationChannel() as ZTNotificationChannel;
 		var notification = Sdk.Notify(messageId, data.GetValueOrDefault("title"), data.GetValueOrDefault("body"),
-			(string?)channel?.getId(), smallIcon);
+			(string?)channel?.getId(), channel?.getAutoCancel() is true, smallIcon);
 		trackNotificationDelivered(messageId);
 		Kt.Invoke(ztCallback, new ZTNotificationInfo(messageId, notification.Id));
 		return true;

@@ -26,19 +26,19 @@ public static class Sdk
 
 	public static void Log(string line) => Console.WriteLine("[SDK] " + line);
 
-	internal static SdkNotification Notify(string messageId, string? title, string? body, string? channelId, int smallIcon)
+	internal static SdkNotification Notify(string messageId, string? title, string? body, string? channelId, bool autoCancel, int smallIcon)
 	{
 		var n = new SdkNotification(Interlocked.Increment(ref lastNotificationId), messageId, title, body);
 		lock (Notifications)
 			Notifications.Add(n);
-		Log($"notification {n.Id} shown: \"{title}\" - {body} (channel {channelId ?? "default"})");
+		Log($"notification {n.Id} posted: \"{title}\" - {body} (channel {channelId ?? "default"})");
 		// Posted on the phone; tapping it launches the app with the extras.
 		var context = Android.App.Application.Context;
 		var tap = new Android.Content.Intent(Android.Content.Intent.ActionMain).AddCategory(Android.Content.Intent.CategoryLauncher);
 		foreach (var (key, value) in n.Extras)
 			tap.PutExtra(key, value);
 		Android.App.NotificationManager.Device.Notify(n.Id, new AndroidX.Core.App.NotificationCompat.Builder(context, channelId ?? "default")
-			.SetContentTitle(title).SetContentText(body).SetSmallIcon(smallIcon)
+			.SetContentTitle(title).SetContentText(body).SetSmallIcon(smallIcon).SetAutoCancel(autoCancel)
 			.SetContentIntent(Android.App.PendingIntent.GetActivity(context, n.Id, tap, Android.App.PendingIntentFlags.Mutable)).Build());
 		return n;
 	}

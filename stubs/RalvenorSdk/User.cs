@@ -207,15 +207,7 @@ public sealed class ZTContactAdditionalInfo(List<object?>? preferences, ZTContac
 public sealed class ZTContactSubscriptionStatus(string value) : KEnum<ZTContactSubscriptionStatus>
 {
 	public static readonly ZTContactSubscriptionStatus ACTIVE = new("active"), INACTIVE = new("inactive"), NEW = new("new");
-	public static readonly ZTContactSubscriptionStatusCompanion Companion = new();
 	public string getValue() => value;
-}
-
-[JavaClass(Sdk.P + "user/model/ZTContactSubscriptionStatus$Companion")]
-public sealed class ZTContactSubscriptionStatusCompanion
-{
-	public ZTContactSubscriptionStatus fromValue(string? value) => ZTContactSubscriptionStatus.values().FirstOrDefault(s => s.getValue() == value)
-		?? throw new Java.Lang.IllegalArgumentException($"Unknown subscription status: {value}");
 }
 
 [JavaClass(Sdk.P + "user/model/ZTLocation")]

@@ -29,7 +29,7 @@ public class AppLaunchTests : IDisposable
 			Directory.Delete(folder, true);
 	}
 
-	static Phone Launch(string data, bool rooted = false) => Phone.Launch(typeof(MainApplication).Assembly, data, rooted, ["LocationWhenInUse", "CAMERA"]);
+	static Phone Launch(string data, bool rooted = false) => Phone.Launch(typeof(MainApplication).Assembly, data, rooted, ["LocationWhenInUse", "CAMERA", "POST_NOTIFICATIONS"]);
 
 	/// <summary>Launches and submits the environment choice (<paramref name="pick"/> first, if given).</summary>
 	static Phone OpenMainPage(string data, string? pick = null, bool rooted = false)
@@ -86,11 +86,14 @@ public class AppLaunchTests : IDisposable
 	}
 
 	[Fact]
-	public void MainActivity_AsksForLocationThenStoresTokenAndStartsFacebook()
+	public void MainActivity_AsksForLocationAndNotificationsThenStoresTokenAndStartsFacebook()
 	{
 		var phone = Phone.Launch(typeof(MainApplication).Assembly, NewData());
 		Assert.Equal(new[] { "LocationWhenInUse" }, DevicePermissions.Pending);
+		phone.Execute("deny");
+		Assert.Equal(new[] { "PostNotificationsPermission" }, DevicePermissions.Pending);
 		var output = Output(() => phone.Execute("deny"));
+		Assert.DoesNotContain("[FCM] subscribed to topic global", output);
 		var token = Preferences.Get("Fcm_Token", "");
 		Assert.NotEqual("", token);
 		Assert.Equal(token, Side.UserManager.Current.PushToken);

@@ -14,7 +14,7 @@ public class PushTests
 {
 	static string NewData() => Path.Combine(Path.GetTempPath(), "device-test-" + Guid.NewGuid().ToString("N"));
 
-	static Phone Launch(string? data = null) => Phone.Launch(typeof(MainApplication).Assembly, data ?? NewData(), false, ["LocationWhenInUse", "CAMERA"]);
+	static Phone Launch(string? data = null) => Phone.Launch(typeof(MainApplication).Assembly, data ?? NewData(), false, ["LocationWhenInUse", "CAMERA", "POST_NOTIFICATIONS"]);
 
 	static string Output(Phone phone, string command) => WebTests.Output(phone, command);
 
@@ -88,6 +88,20 @@ public class PushTests
 		}
 		Assert.Contains("[Notification] #101 Bill: Due soon", output);
 		Assert.Equal(url, NotificationManager.Device.Active[101].ContentIntent!.Intent.Extras!.GetString("url"));
+	}
+
+	[Fact]
+	public void Job10_WithoutNotificationPermissionNothingIsShownOnTheAppsChannels()
+	{
+		var phone = Phone.Launch(typeof(MainApplication).Assembly, NewData(), false, ["LocationWhenInUse"]);
+		phone.Execute("deny");
+		var output = Output(phone, "push zt_message_id=m11 title=Promo body=Now") + Output(phone, "push default={" + Note + "}");
+		Assert.Contains("[SDK] notification", output);
+		Assert.DoesNotContain("Promo: Now", output);
+		Assert.DoesNotContain("Bill: Due soon", output);
+		var channels = NotificationManager.Device.Channels;
+		Assert.Equal(("Notification", NotificationImportance.Max), (channels["Notification Channel"].Name, channels["Notification Channel"].Importance));
+		Assert.Equal(("BraveVio mobile app", "Channel for app notifications"), (channels["BraveVio_Notifications"].Name, channels["BraveVio_Notifications"].Description));
 	}
 
 	[Fact]

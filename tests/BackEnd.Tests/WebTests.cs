@@ -15,8 +15,8 @@ namespace BackEnd.Tests;
 
 /// <summary>The app's jobs 5, 8 and 11–15 on the Device (device registration, deep links, the web view,
 /// its page events, JavaScript bridge and chrome, consent and session), typed as a tester does, and the
-/// rules they rest on. Page storage and the DMS server are process-wide: each test starts from empty
-/// storage and puts the server back as it found it.</summary>
+/// rules they rest on. Each launch is a new install (its own data folder, so empty page storage); the
+/// DMS server is process-wide: each test puts it back as it found it.</summary>
 [Collection("App")]
 public class WebTests
 {
@@ -25,14 +25,13 @@ public class WebTests
 
 	static Phone Launch(params string[] grants)
 	{
-		Android.Webkit.WebStorage.Instance.DeleteAllData();
 		return Phone.Launch(typeof(MainApplication).Assembly, Path.Combine(Path.GetTempPath(), "device-test-" + Guid.NewGuid().ToString("N")), false, grants);
 	}
 
 	/// <summary>Launches, submits the environment (<paramref name="pick"/>) and waits for the DMS201 answer.</summary>
 	static Phone Open(string? pick = null)
 	{
-		var phone = Launch("LocationWhenInUse", "CAMERA");
+		var phone = Launch("LocationWhenInUse", "CAMERA", "POST_NOTIFICATIONS");
 		if (pick != null)
 			phone.Execute("pick " + pick);
 		phone.Execute("tap Submit");
@@ -114,7 +113,7 @@ public class WebTests
 	public void Dms201_StoredNotificationUrlLoadsAfterLandingPage()
 	{
 		Utils.AppLanding_Url = "";
-		var phone = Launch("LocationWhenInUse", "CAMERA");
+		var phone = Launch("LocationWhenInUse", "CAMERA", "POST_NOTIFICATIONS");
 		phone.Execute("extra url=https://www.bravevio.example/offers");
 		Assert.Equal("https://www.bravevio.example/offers", Preferences.Get("FCM_Url", ""));
 		phone.Execute("tap Submit");
@@ -141,8 +140,8 @@ public class WebTests
 		phone.Execute("open com.sampleco.samplemobile.mobileredirects://open?utm=house&id=7");
 		Assert.Equal(Landing + "&utm=house&id=7", Main!.Url);
 		phone.Execute("open com.sampleco.samplemobile.payments://done#status=ok&nonce=abc");
-		var hidden = ((IElementController)Microsoft.Maui.Controls.Application.Current!.Windows[0]).Descendants().OfType<WebView>().Single(w => !w.IsVisible);
-		Assert.Equal("https://qa3-www.bravevio.example/venmoResponse?status=ok&nonce=abc", ((UrlWebViewSource)hidden.Source).Url);
+		var hidden = (AWebView)((IElementController)Microsoft.Maui.Controls.Application.Current!.Windows[0]).Descendants().OfType<WebView>().Single(w => !w.IsVisible).Handler!.PlatformView!;
+		Assert.Equal(("https://qa3-www.bravevio.example/venmoResponse?status=ok&nonce=abc", true), (hidden.Url, hidden.Settings.DomStorageEnabled));
 		phone.Execute("extra url=com.sampleco.paymentreminder");
 		Assert.Equal("https://qa3-www.bravevio.example/myaccount/agreements", Main.Url);
 		phone.Execute("extra url=https://qa3-www.bravevio.example/promo");
@@ -218,20 +217,16 @@ public class WebTests
 	public void Consent_FromPageStorageAndSessionFromBridgeReachTheSdk()
 	{
 		var phone = Open();
-		try {
-			phone.Execute("js Android.onUserSignedIn('G7')");
-			Assert.Equal(("G7", "G7", "G7"), (Preferences.Get("RAC_GCID", ""), Preferences.Get("GCID", ""), Uid));
-			phone.Execute($"js localStorage.setItem('consentEvents', '{Denied}')");
-			Until(phone, () => !OptIn);
-			Assert.False(Preferences.Get("RAC_ADVERTISING_CONSENT", true));
-			phone.Execute($"js localStorage.setItem('consentEvents', '{Granted}')");
-			phone.Execute("link https://qa3-www.bravevio.example/home");
-			Until(phone, () => OptIn);
-			phone.Execute("js Android.onUserSignedOut()");
-			Assert.Equal(("", null), (Preferences.Get("RAC_GCID", ""), Uid));
-		} finally {
-			Android.Webkit.WebStorage.Instance.DeleteAllData();
-		}
+		phone.Execute("js Android.onUserSignedIn('G7')");
+		Assert.Equal(("G7", "G7", "G7"), (Preferences.Get("RAC_GCID", ""), Preferences.Get("GCID", ""), Uid));
+		phone.Execute($"js localStorage.setItem('consentEvents', '{Denied}')");
+		Until(phone, () => !OptIn);
+		Assert.False(Preferences.Get("RAC_ADVERTISING_CONSENT", true));
+		phone.Execute($"js localStorage.setItem('consentEvents', '{Granted}')");
+		phone.Execute("link https://qa3-www.bravevio.example/home");
+		Until(phone, () => OptIn);
+		phone.Execute("js Android.onUserSignedOut()");
+		Assert.Equal(("", null), (Preferences.Get("RAC_GCID", ""), Uid));
 	}
 
 	[Fact]
@@ -276,7 +271,7 @@ public class WebTests
 	[Fact]
 	public void Bridge_EachMethodWorksFromTrustedPage()
 	{
-		var phone = Launch("LocationWhenInUse");
+		var phone = Launch("LocationWhenInUse", "POST_NOTIFICATIONS");
 		phone.Execute("tap Submit");
 		phone.Execute("deny");
 		Until(phone, () => DevicePermissions.Pending.Any());

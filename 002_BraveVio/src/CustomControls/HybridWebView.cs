@@ -1,7 +1,7 @@
 namespace BraveVio.CustomControls
 {
     /// <summary>The main web view. HybridWebViewRenderer (Android) loads <see cref="Uri"/> and fills in
-    /// the JavaScript and navigation delegates; the JavaScript bridge raises GCID and consent.</summary>
+    /// the JavaScript and navigation delegates; the JavaScript bridge raises the GCID.</summary>
     public class HybridWebView : WebView
     {
         public static readonly BindableProperty UriProperty =

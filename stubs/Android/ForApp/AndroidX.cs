@@ -27,7 +27,10 @@ namespace AndroidX.Core.App
 		public partial class Builder : global::Java.Lang.Object {
 			readonly Notification notification = new ();
 
-			public Builder (Context context, string channelId) {}
+			public Builder (Context context, string channelId)
+			{
+				notification.ChannelId = channelId;
+			}
 
 			public Builder SetContentTitle (string? title)
 			{
@@ -43,7 +46,11 @@ namespace AndroidX.Core.App
 
 			public Builder SetSmallIcon (int icon) => this;
 
-			public Builder SetChannelId (string channelId) => this;
+			public Builder SetChannelId (string channelId)
+			{
+				notification.ChannelId = channelId;
+				return this;
+			}
 
 			public Builder SetContentIntent (PendingIntent? intent)
 			{

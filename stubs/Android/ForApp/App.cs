@@ -47,10 +47,21 @@ namespace Android.App
 
 	[Register ("android/app/NotificationChannel")]
 	public sealed partial class NotificationChannel : global::Java.Lang.Object {
-		public NotificationChannel (string id, string? name, NotificationImportance importance) {}
+		public NotificationChannel (string id, string? name, NotificationImportance importance)
+		{
+			Id = id;
+			Name = name;
+			Importance = importance;
+		}
+
+		public string Id { get; }
+		public string? Name { get; }
+		public NotificationImportance Importance { get; }
+		public string? Description { get; set; }
 	}
 
 	public enum NotificationImportance {
+		Default = 3,
 		Max = 5,
 	}
 
@@ -74,27 +85,41 @@ namespace Android.App
 
 		public PendingIntent? ContentIntent { get; internal set; }
 
+		public string? ChannelId { get; internal set; }
+
 		public NotificationFlags Flags { get; internal set; }
 	}
 
-	/// <summary>The device's notification manager: the notifications it shows
+	/// <summary>The device's notification manager: the app's channels and the notifications it shows
 	/// (the app's and the SDK's alike), which the Device lists and taps.</summary>
 	[Register ("android/app/NotificationManager")]
 	public partial class NotificationManager : global::Java.Lang.Object {
 		public static NotificationManager Device { get; } = new ();
 
+		/// <summary>Whether the user granted the app POST_NOTIFICATIONS (the phone's grants answer).</summary>
+		public static Func<bool> PostAllowed { get; set; } = () => false;
+
 		readonly SortedDictionary<int, Notification> notifications = new ();
+		readonly Dictionary<string, NotificationChannel> channels = new ();
 
 		/// <summary>The notifications shown now, by id.</summary>
 		public IReadOnlyDictionary<int, Notification> Active => notifications;
 
-		public void CreateNotificationChannel (NotificationChannel channel) {}
+		/// <summary>The channels the app created, by id.</summary>
+		public IReadOnlyDictionary<string, NotificationChannel> Channels => channels;
 
-		/// <summary>Shows the notification; one with the same id is replaced.</summary>
+		public void CreateNotificationChannel (NotificationChannel channel) => channels [channel.Id] = channel;
+
+		/// <summary>Shows the notification, as Android 13+ does: only with POST_NOTIFICATIONS granted and on
+		/// a channel the app created. One with the same id is replaced.</summary>
 		public void Notify (int id, Notification? notification)
 		{
 			if (notification == null)
 				return;
+			if (!PostAllowed () || notification.ChannelId == null || !channels.ContainsKey (notification.ChannelId)) {
+				Console.WriteLine ($"[Notification] #{id} not shown: {(PostAllowed () ? $"no channel \"{notification.ChannelId}\"" : "POST_NOTIFICATIONS not granted")}");
+				return;
+			}
 			notifications [id] = notification;
 			Console.WriteLine ($"[Notification] #{id} {notification.Extras.GetString (Notification.ExtraTitle)}: {notification.Extras.GetString (Notification.ExtraText)}");
 		}

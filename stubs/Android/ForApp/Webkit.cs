@@ -1,6 +1,6 @@
 // Stand-in for Android.Webkit (Mono.Android), the members the app calls: WebView (its history, clients,
 // settings and JavaScript interfaces), WebSettings, WebViewClient, WebChromeClient, ValueCallback,
-// PermissionRequest, WebStorage, CookieManager and the JavascriptInterface attribute. It loads no page content:
+// PermissionRequest, CookieManager and the JavascriptInterface attribute. It loads no page content:
 // a page's own script is what the Device runs in it (Jint), against its localStorage and cookies.
 using System.Reflection;
 using System.Text.Json;
@@ -13,8 +13,6 @@ namespace Android.Webkit
 {
 	[Register ("android/webkit/WebView")]
 	public partial class WebView : global::Android.Views.View {
-		// localStorage by origin, for every web view of the app, kept for the session.
-		static readonly Dictionary<string, Dictionary<string, string>> localStorage = new ();
 
 		readonly List<string> history = new ();
 		int current = -1;
@@ -27,7 +25,14 @@ namespace Android.Webkit
 
 		public WebView (Context? context) {}
 
-		internal static void DeleteLocalStorage () => localStorage.Clear ();
+		/// <summary>The install's data folder (set by the Device), where the web views' localStorage and
+		/// cookies are kept, as Android keeps them in the app's data; a new folder is a new install.</summary>
+		public static string? DataFolder {
+			set => WebData.Open (value);
+		}
+
+		/// <summary>The name this web view's loads are printed under.</summary>
+		public string Label { get; init; } = "WebView";
 
 		public WebSettings Settings { get; } = new ();
 
@@ -103,7 +108,7 @@ namespace Android.Webkit
 			loading = true;
 			webViewClient?.OnPageStarted (this, url, null);
 			if (!loading) {
-				Console.WriteLine ("[WebView] stopped " + url);
+				Console.WriteLine ($"[{Label}] stopped {url}");
 				return false;
 			}
 			document = null;
@@ -111,7 +116,7 @@ namespace Android.Webkit
 			webViewClient?.OnLoadResource (this, url);
 			loading = false;
 			readyState = "complete";
-			Console.WriteLine ("[WebView] loaded " + url);
+			Console.WriteLine ($"[{Label}] loaded {url}");
 			webViewClient?.OnPageFinished (this, url);
 			return true;
 		}
@@ -140,7 +145,7 @@ namespace Android.Webkit
 			var url = Url;
 			var origin = OriginOf (url);
 			Dictionary<string, string>? Store () => origin == "null" ? null
-				: localStorage.TryGetValue (origin, out var s) ? s : localStorage [origin] = new ();
+				: WebData.LocalStorage.TryGetValue (origin, out var s) ? s : WebData.LocalStorage [origin] = new ();
 			var engine = new Engine (o => o.TimeoutInterval (TimeSpan.FromSeconds (5)).LimitRecursion (256));
 			engine.SetValue ("__ua", new Func<string?> (() => Settings.UserAgentString));
 			engine.SetValue ("__ready", new Func<string> (() => readyState));
@@ -153,9 +158,9 @@ namespace Android.Webkit
 				: Settings.DomStorageEnabled ? null : ""));
 			engine.SetValue ("__keys", new Func<string> (() => JsonSerializer.Serialize (Store ()?.Keys.ToArray () ?? Array.Empty<string> ())));
 			engine.SetValue ("__get", new Func<string, string?> (key => Store ()?.GetValueOrDefault (key)));
-			engine.SetValue ("__set", new Action<string, string> ((key, value) => Store ()! [key] = value));
-			engine.SetValue ("__remove", new Action<string> (key => Store ()?.Remove (key)));
-			engine.SetValue ("__clear", new Action (() => Store ()?.Clear ()));
+			engine.SetValue ("__set", new Action<string, string> ((key, value) => { Store ()! [key] = value; WebData.Save (); }));
+			engine.SetValue ("__remove", new Action<string> (key => { Store ()?.Remove (key); WebData.Save (); }));
+			engine.SetValue ("__clear", new Action (() => { Store ()?.Clear (); WebData.Save (); }));
 			engine.SetValue ("__call", new Func<string, string, string, string> (CallInterface));
 			engine.Execute (Prelude);
 			if (Settings.JavaScriptEnabled)
@@ -172,8 +177,8 @@ namespace Android.Webkit
 				.GroupBy (m => m.GetCustomAttribute<ExportAttribute> ()?.Name ?? m.Name)
 				.ToDictionary (g => g.Key, g => g.First ());
 
-		/// <summary>A page calls an added object's method (arguments and result as JSON): "R" + result,
-		/// "U" for none, "E" + message when the object is gone or the method throws.</summary>
+		/// <summary>A page calls an added object's method (arguments as JSON): "" when it ran, "E" +
+		/// message when the object is gone or the method throws.</summary>
 		string CallInterface (string name, string method, string argsJson)
 		{
 			if (!Settings.JavaScriptEnabled || !javascriptInterfaces.TryGetValue (name, out var obj) || !JavascriptMethods (obj).TryGetValue (method, out var m))
@@ -183,8 +188,8 @@ namespace Android.Webkit
 			if (args.Length != ps.Length)
 				return "EMethod not found";
 			try {
-				var result = m.Invoke (obj, ps.Select ((p, i) => FromJs (args [i], p.ParameterType)).ToArray ());
-				return m.ReturnType == typeof (void) ? "U" : "R" + JsonSerializer.Serialize (result?.ToString ());
+				m.Invoke (obj, ps.Select ((p, i) => FromJs (args [i], p.ParameterType)).ToArray ());
+				return "";
 			} catch (TargetInvocationException e) {
 				Console.WriteLine ($"[WebView] {name}.{method} threw: {e.InnerException?.Message}");
 				return "EJava exception was raised during method invocation";
@@ -237,8 +242,7 @@ function __bridge (name, methods) {
   methods.forEach(function (m) {
     o[m] = function () {
       var r = __call(name, m, JSON.stringify(Array.prototype.slice.call(arguments)));
-      if (r[0] === 'E') throw new Error(r.substring(1));
-      return r[0] === 'R' ? JSON.parse(r.substring(1)) : undefined;
+      if (r) throw new Error(r.substring(1));
     };
   });
   return o;
@@ -349,18 +353,34 @@ function __json (v) {
 		}
 	}
 
-	/// <summary>The web views' storage: the localStorage of every origin.</summary>
-	[Register ("android/webkit/WebStorage")]
-	public partial class WebStorage : global::Java.Lang.Object {
-		public static WebStorage Instance { get; } = new ();
+	/// <summary>The web views' data: localStorage by origin and cookies by host, in the data folder's
+	/// webview.json (kept for the session when no folder is set).</summary>
+	static class WebData {
+		static string? file;
 
-		public virtual void DeleteAllData () => WebView.DeleteLocalStorage ();
+		public static Dictionary<string, Dictionary<string, string>> LocalStorage { get; private set; } = new ();
+
+		public static Dictionary<string, Dictionary<string, string>> Cookies { get; private set; } = new (StringComparer.OrdinalIgnoreCase);
+
+		public static void Open (string? folder)
+		{
+			file = folder == null ? null : Path.Combine (folder, "webview.json");
+			var saved = File.Exists (file) ? JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, Dictionary<string, string>>>> (File.ReadAllText (file)) : null;
+			LocalStorage = saved?.GetValueOrDefault ("localStorage") ?? new ();
+			Cookies = new (saved?.GetValueOrDefault ("cookies") ?? new (), StringComparer.OrdinalIgnoreCase);
+		}
+
+		public static void Save ()
+		{
+			if (file != null)
+				File.WriteAllText (file, JsonSerializer.Serialize (new Dictionary<string, object> { ["localStorage"] = LocalStorage, ["cookies"] = Cookies }));
+		}
 	}
 
 	/// <summary>The web views' cookies, by host.</summary>
 	[Register ("android/webkit/CookieManager")]
 	public partial class CookieManager : global::Java.Lang.Object {
-		readonly Dictionary<string, Dictionary<string, string>> cookies = new (StringComparer.OrdinalIgnoreCase);
+		static Dictionary<string, Dictionary<string, string>> cookies => WebData.Cookies;
 
 		public static CookieManager Instance { get; } = new ();
 
@@ -380,6 +400,7 @@ function __json (v) {
 			if (!cookies.TryGetValue (host, out var jar))
 				cookies [host] = jar = new ();
 			jar [pair [..eq].Trim ()] = pair [(eq + 1)..].Trim ();
+			WebData.Save ();
 		}
 
 		/// <summary>The cookies for the host of <paramref name="url"/>, as a Cookie header.</summary>

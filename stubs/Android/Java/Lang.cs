@@ -130,10 +130,7 @@ public sealed class Class : Object
 [Register("java/lang/Enum", DoNotGenerateAcw = true)]
 public abstract class Enum : Object
 {
-	static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Enum", typeof(Enum));
 	protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-	public unsafe string Name() => JNIEnv.GetString(_members.InstanceMethods.InvokeNonvirtualObjectMethod("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-	public unsafe int Ordinal() => _members.InstanceMethods.InvokeNonvirtualInt32Method("ordinal.()I", this, null);
 }
 
 [Register("java/lang/Throwable", DoNotGenerateAcw = true)]

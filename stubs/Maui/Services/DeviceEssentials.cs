@@ -2,6 +2,7 @@
 // an Android phone, the app's package as its assembly's metadata gives it, and a browser and share
 // sheet that print what they are given.
 using System.Reflection;
+using HarmonyLib;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
@@ -74,6 +75,11 @@ public sealed class ShareImplementation : IShare
 /// <summary>Installs the phone's platform services into MAUI (its internal SetDefault / SetCurrent hooks).</summary>
 public static class PlatformServices
 {
+	/// <summary>The phone's Android API level (Android 14).</summary>
+	public const int ApiLevel = 34;
+
+	static Harmony? harmony;
+
 	public static BrowserImplementation Browser { get; } = new();
 
 	public static ShareImplementation Share { get; } = new();
@@ -93,6 +99,11 @@ public static class PlatformServices
 		Reflection.Hook(typeof(Preferences), "SetDefault", preferences);
 		Reflection.Hook(typeof(SecureStorage), "SetDefault", new DeviceSecureStorage(Data));
 		Reflection.Hook(typeof(DeviceInfo), "SetCurrent", new DeviceInfoImplementation());
+		// The app's OperatingSystem.IsOSPlatformVersionAtLeast("android", API) checks answer as on Android 14.
+		if (harmony == null) {
+			harmony = new Harmony("device.os");
+			harmony.Patch(typeof(OperatingSystem).GetMethod(nameof(OperatingSystem.IsOSPlatformVersionAtLeast))!, new HarmonyMethod(typeof(PlatformServices), nameof(IsAndroidVersionAtLeast)));
+		}
 		Reflection.Hook(typeof(AppInfo), "SetCurrent", appInfo);
 		Reflection.Hook(typeof(ApplicationModel.Browser), "SetDefault", Browser);
 		Reflection.Hook(typeof(ApplicationModel.DataTransfer.Share), "SetDefault", Share);
@@ -100,5 +111,13 @@ public static class PlatformServices
 			Reflection.Flags, null, new object[] { preferences, appInfo }, null)!;
 		Reflection.Hook(typeof(VersionTracking), "SetDefault", tracking);
 		tracking.Track();
+	}
+
+	static bool IsAndroidVersionAtLeast(string platform, int major, int minor, int build, int revision, ref bool __result)
+	{
+		if (!platform.Equals("android", StringComparison.OrdinalIgnoreCase))
+			return true;
+		__result = new Version(ApiLevel, 0, 0, 0) >= new Version(major, minor, build, revision);
+		return false;
 	}
 }

@@ -38,6 +38,7 @@ public static class DevicePermissions
 			foreach (var p in required.FirstOrDefault(r => r.Key.Name.Equals(name, StringComparison.OrdinalIgnoreCase)).Value ?? [Short(name)])
 				Grants[p] = "granted";
 		PlatformServices.Data.Save();
+		global::Android.App.NotificationManager.PostAllowed = () => Grants.GetValueOrDefault("POST_NOTIFICATIONS") == "granted";
 		if (harmony != null)
 			return;
 		harmony = new Harmony("device.permissions");

@@ -1,12 +1,13 @@
 // Stand-in for MAUI's Android window platform: the elements shown (platform-enabled, as their handlers
 // make them), the compatibility renderers it creates for them (those registered with
-// AddCompatibilityRenderer), and alert dialogs (AlertManager's Android subscription), shown to the
+// AddCompatibilityRenderer), the handler of a plain WebView, and alert dialogs (AlertManager's Android subscription), shown to the
 // phone's user and answered with Answer.
 using System.Runtime.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 using Renderers = Microsoft.Maui.Controls.Compatibility.Hosting.AppHostBuilderExtensions;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Controls.Platform;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Microsoft.Maui.Controls.Compatibility.Services;
 
@@ -54,6 +55,8 @@ public sealed class WindowHost : IAlertManagerSubscription
 		var type = element.GetType();
 		while (type != null && !Renderers.CompatibilityRenderers.ContainsKey(type))
 			type = type.BaseType;
+		if (type == null && element is WebView { Handler: null } webView)
+			webView.Handler = new AndroidWebViewHandler(context);
 		if (type == null || renderers.TryGetValue(element, out _))
 			return;
 		var renderer = Activator.CreateInstance(Renderers.CompatibilityRenderers[type], context)!;
