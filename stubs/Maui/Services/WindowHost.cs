@@ -1,7 +1,7 @@
 // Stand-in for MAUI's Android window platform: the elements shown (platform-enabled, as their handlers
 // make them), the compatibility renderers it creates for them (those registered with
-// AddCompatibilityRenderer), the handler of a plain WebView, and alert dialogs (AlertManager's Android subscription), shown to the
-// phone's user and answered with Answer.
+// AddCompatibilityRenderer), the handler of a plain WebView, and alert dialogs (AlertManager's Android
+// subscription), shown to the phone's user and answered with Answer.
 using System.Runtime.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 using Renderers = Microsoft.Maui.Controls.Compatibility.Hosting.AppHostBuilderExtensions;
