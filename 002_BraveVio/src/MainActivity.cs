@@ -65,6 +65,17 @@ public class MainActivity : MauiAppCompatActivity
         {
             HandleIntent(this.Intent);
             GetNotificationInfo(this.Intent);
+
+            // A link that started the app opens once the landing page has loaded.
+            var deepLink = this.Intent.Data?.ToString();
+            if (deepLink != null)
+                WeakReferenceMessenger.Default.Register<MsgRunSpinner>(this, (r, m) =>
+                {
+                    if (Utils.AppLanding_Url == "")
+                        return;
+                    WeakReferenceMessenger.Default.Unregister<MsgRunSpinner>(this);
+                    OpenDeepLink(deepLink);
+                });
         }
 
         await RequestPermissions();
@@ -235,7 +246,7 @@ public class MainActivity : MauiAppCompatActivity
                 var sendUrl = Utils.GetHomepageUrl() + "myaccount/agreements";
                 WeakReferenceMessenger.Default.Send(new MsgMainWebviewUrl(sendUrl));
             }
-            else
+            else if (HybridWebViewRenderer.IsTrustedUrl(fcmUrl))
             {
                 if (Utils.AppLanding_Url == "")
                 {

@@ -137,7 +137,7 @@ public class MainApplication : MauiApplication
             // Consent starts as false, so a payload with no Advertising entry, or one without a
             // cookieCategoryState, counts as an opt-out; only the exact string "granted" opts in.
             var advertisingOptIn = false;
-            var jsonDocument = JsonDocument.Parse(consentJson);
+            using var jsonDocument = JsonDocument.Parse(consentJson);
             var root = jsonDocument.RootElement;
             // The root must be a JSON array; an object or malformed text throws, is swallowed, and
             // leaves the stored consent unchanged.

@@ -57,6 +57,9 @@ public sealed class DmsServer : IDisposable
 	/// <summary>When set, the server refuses every connection.</summary>
 	public bool Down { get; set; }
 
+	/// <summary>When set, what the server answers a registration with (with 200 OK) instead of its JSON.</summary>
+	public string? Answer { get; set; }
+
 	/// <summary>The registrations received, oldest first.</summary>
 	public IReadOnlyList<Registration> Registrations { get { lock (registrations) return registrations.ToArray(); } }
 
@@ -115,7 +118,7 @@ public sealed class DmsServer : IDisposable
 		lock (registrations)
 			registrations.Add(registration);
 		Console.WriteLine($"[DMS] register deviceId={registration.DeviceId} platform={registration.PlatformId} flag={registration.RegisterDeregisterFlag} ({url}) -> MinAppVersion {MinAppVersion}");
-		return JsonSerializer.Serialize(new { StatusCode = "200", DeviceRegistrationResponse = new { MinAppVersion } });
+		return Answer ?? JsonSerializer.Serialize(new { StatusCode = "200", DeviceRegistrationResponse = new { MinAppVersion } });
 	}
 
 	X509Certificate2 CertificateFor(string host)

@@ -27,7 +27,8 @@ public sealed class Phone
 	/// <paramref name="dataFolder"/> and starts it from the launcher.</summary>
 	/// <param name="rooted">The system image is signed with test keys, as on a rooted phone.</param>
 	/// <param name="grants">Permissions the user granted before (e.g. CAMERA, LocationWhenInUse).</param>
-	public static Phone Launch(Assembly app, string dataFolder, bool rooted = false, IEnumerable<string>? grants = null)
+	/// <param name="intent">What starts the app (e.g. a link the user tapped); the launcher's when null.</param>
+	public static Phone Launch(Assembly app, string dataFolder, bool rooted = false, IEnumerable<string>? grants = null, Intent? intent = null)
 	{
 		Looper.Reset();
 		CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset(); // a new app process: no page of an earlier launch listens
@@ -47,7 +48,7 @@ public sealed class Phone
 			var launcher = types.Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true
 				&& t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(Intent.ActionMain) && f.Categories?.Contains(Intent.CategoryLauncher) == true));
 			phone.Activity = (Activity)Activator.CreateInstance(launcher)!;
-			phone.Activity.Intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher);
+			phone.Activity.Intent = intent ?? new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher);
 			typeof(Activity).GetMethod("OnCreate", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(phone.Activity, [null]);
 		});
 		return phone;

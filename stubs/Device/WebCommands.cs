@@ -71,9 +71,9 @@ public static class WebCommands
 		case "file":
 			return ChooseFile(phone, arg);
 		case "camera":
-			if (MainWebView?.WebChromeClient is not { } chrome)
+			if (MainWebView is not { WebChromeClient: { } chrome } shown)
 				return "[Device] no web view on screen";
-			var request = new PermissionRequest([PermissionRequest.ResourceVideoCapture]);
+			var request = new PermissionRequest([PermissionRequest.ResourceVideoCapture], System.Uri.TryCreate(shown.Url, UriKind.Absolute, out var origin) ? Android.Net.Uri.Parse(origin.GetLeftPart(UriPartial.Authority) + "/") : null);
 			chrome.OnPermissionRequest(request);
 			return "[WebView] page camera request: " + (request.Granted is { } granted ? "granted " + string.Join(", ", granted) : "not granted");
 		default:

@@ -39,7 +39,7 @@ public static class Sdk
 			tap.PutExtra(key, value);
 		Android.App.NotificationManager.Device.Notify(n.Id, new AndroidX.Core.App.NotificationCompat.Builder(context, channelId ?? "default")
 			.SetContentTitle(title).SetContentText(body).SetSmallIcon(smallIcon).SetAutoCancel(autoCancel)
-			.SetContentIntent(Android.App.PendingIntent.GetActivity(context, n.Id, tap, Android.App.PendingIntentFlags.Mutable)).Build());
+			.SetContentIntent(Android.App.PendingIntent.GetActivity(context, n.Id, tap, Android.App.PendingIntentFlags.Mutable | Android.App.PendingIntentFlags.UpdateCurrent)).Build());
 		return n;
 	}
 

@@ -55,6 +55,7 @@ public class PushTests
 		var phone = Launch();
 		phone.Execute("tap Submit");
 		phone.Execute("wait 3");
+		phone.Execute("""push default={"notification":{"title":"Old","body":"Then","click_action":"https://qa3-www.bravevio.example/old"}}""");
 		phone.Execute("""push default={"notification":{"title":"Deal","body":"Now","click_action":"https://qa3-www.bravevio.example/deals"}}""");
 		var output = Output(phone, "tap-notification " + IdOf("Deal"));
 		Assert.Contains("[Notification] #101 removed", output);

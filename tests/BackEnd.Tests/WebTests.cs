@@ -107,6 +107,13 @@ public class WebTests
 		}
 		Assert.Equal(count, DmsServer.Current.Registrations.Count);
 		Assert.Equal(Landing, Main!.Url);
+		DmsServer.Current.Answer = "<html>Down for maintenance</html>";
+		try {
+			Open();
+		} finally {
+			DmsServer.Current.Answer = null;
+		}
+		Assert.Equal(Landing, Main!.Url);
 	}
 
 	[Fact]
@@ -149,6 +156,15 @@ public class WebTests
 	}
 
 	[Fact]
+	public void DeepLinks_ALinkThatStartsTheAppOpensOnceTheLandingPageHasLoaded()
+	{
+		var link = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse("com.sampleco.samplemobile.mobileredirects://open?utm=cold"));
+		var phone = Phone.Launch(typeof(MainApplication).Assembly, Path.Combine(Path.GetTempPath(), "device-test-" + Guid.NewGuid().ToString("N")), false, ["LocationWhenInUse", "CAMERA", "POST_NOTIFICATIONS"], link);
+		phone.Execute("tap Submit");
+		Until(phone, () => Main?.Url == Landing + "&utm=cold");
+	}
+
+	[Fact]
 	public void DeepLinks_WithoutQueryOrFragmentOrFilterChangeNothing()
 	{
 		var phone = Open();
@@ -156,17 +172,18 @@ public class WebTests
 		phone.Execute("open com.sampleco.samplemobile.payments://done");
 		Assert.Contains("no activity of the app opens", Output(phone, "open https://www.bravevio.example/x"));
 		phone.Execute("extra other=https://www.bravevio.example/y");
+		phone.Execute("extra url=https://evil.example/z");
 		Assert.Equal(Landing, Main!.Url);
 		Assert.False(Main.CanGoBack());
 	}
 
 	[Theory]
 	[InlineData("https://www.bravevio.example/a", true)]
-	[InlineData("http://qa3-www.bravevio.example", true)]
+	[InlineData("http://qa3-www.bravevio.example", false)]
 	[InlineData("https://login.okta.com/x", true)]
 	[InlineData("https://dev.oktapreview.com", true)]
-	[InlineData("http://localhost:5000/", true)]
-	[InlineData("http://127.0.0.1/", true)]
+	[InlineData("https://localhost:5000/", true)]
+	[InlineData("https://127.0.0.1/", true)]
 	[InlineData("about:blank", true)]
 	[InlineData("https://evilbravevio.example/", false)]
 	[InlineData("https://bravevio.example.evil.example/", false)]
@@ -176,16 +193,16 @@ public class WebTests
 	[InlineData("www.bravevio.example", false)]
 	[InlineData("", false)]
 	[InlineData(null, false)]
-	public void IsTrustedUrl_AcceptsOnlyAppHostsOverHttp(string? url, bool trusted)
+	public void IsTrustedUrl_AcceptsOnlyAppHostsOverHttps(string? url, bool trusted)
 	{
-		Assert.Equal(trusted, new HybridWebViewRenderer(null!).IsTrustedUrl(url!));
+		Assert.Equal(trusted, HybridWebViewRenderer.IsTrustedUrl(url!));
 	}
 
 	[Fact]
 	public void WebView_JavaScriptAndBridgeOnlyOnTrustedPages()
 	{
 		var phone = Open();
-		Assert.EndsWith("Cordova\"", Main!.RunPageScript("navigator.userAgent"));
+		Assert.Equal("\"" + Android.Webkit.WebSettings.DefaultUserAgent + "Cordova\"", Main!.RunPageScript("navigator.userAgent"));
 		Assert.Equal("\"venmoEnabled=false\"", Main.RunPageScript("document.cookie"));
 		Assert.Equal("\"object\"", Main.RunPageScript("typeof Android"));
 		phone.Execute("link https://evil.example/");
@@ -234,7 +251,7 @@ public class WebTests
 	{
 		var phone = Open();
 		phone.Execute("link about:blank");
-		var output = Output(phone, "wait 10");
+		var output = Output(phone, "wait 12");
 		Assert.Contains("Retrying in 2 seconds... (attempt 3/3)", output);
 		Assert.Contains("Raw consentEvents result (attempt 3)", output);
 	}
@@ -314,5 +331,10 @@ public class WebTests
 		Assert.Contains("[WebView] file input got: file://" + file, Output(phone, "file " + file));
 		Assert.Contains("[WebView] file input got: null", Output(phone, "file cancel"));
 		Assert.Contains("page camera request: granted android.webkit.resource.VIDEO_CAPTURE", Output(phone, "camera"));
+		var request = new Android.Webkit.PermissionRequest([Android.Webkit.PermissionRequest.ResourceVideoCapture, "android.webkit.resource.AUDIO_CAPTURE"], Android.Net.Uri.Parse("https://qa3-www.bravevio.example/"));
+		Main!.WebChromeClient!.OnPermissionRequest(request);
+		Assert.Equal([Android.Webkit.PermissionRequest.ResourceVideoCapture], request.Granted);
+		phone.Execute("link https://evil.example/");
+		Assert.Contains("page camera request: not granted", Output(phone, "camera"));
 	}
 }

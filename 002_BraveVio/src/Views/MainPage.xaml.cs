@@ -239,7 +239,7 @@ namespace BraveVio.Views
                 string payload = GetRequestPayload();
                 string encodedAuthorization = App.Environment == "" ? "YOUR_PRODUCTION_BASIC_AUTH" : "YOUR_NONPRODUCTION_BASIC_AUTH";
 
-                var httpClient = new HttpClient
+                using var httpClient = new HttpClient
                 {
                     DefaultRequestHeaders =
                         {
@@ -255,11 +255,12 @@ namespace BraveVio.Views
                 {
                     if (responseTask.Status == TaskStatus.RanToCompletion)
                     {
-                        await HandleDms201Response(responseTask.Result);
+                        using var response = responseTask.Result;
+                        await HandleDms201Response(response);
                     }
                     else
                         loadWebView();
-                });
+                }).Unwrap();
 
             }
             catch (Exception ex)
@@ -379,7 +380,7 @@ namespace BraveVio.Views
 
             if (isOutdated)
             {
-                Navigation.PushModalAsync(new ForceUpdateView());
+                MainThread.BeginInvokeOnMainThread(async () => await Navigation.PushModalAsync(new ForceUpdateView()));
                 return true;
             }
             return false;
@@ -402,12 +403,12 @@ namespace BraveVio.Views
                 openEquipmentScanner = Utils.GetHomepageUrl() + "mobile-app-landing-page?deviceId=null&platformId=" + platformId + "&isDeviceLocationEnabled=" + isLocatonPermissionServices;
             }
 
+            Utils.AppLanding_Url = openEquipmentScanner;
+
             MainThread.BeginInvokeOnMainThread(() =>
             {
                 MainWebView.Source = openEquipmentScanner;
             });
-
-            Utils.AppLanding_Url = openEquipmentScanner;
 
             NavigateToFcmUrl();
         }
@@ -451,7 +452,7 @@ namespace BraveVio.Views
         async Task RateUsAsync()
         {
             var lastReview = Preferences.Get("lastReview", "");
-            System.Console.WriteLine("lastReview", lastReview);
+            System.Console.WriteLine("lastReview {0}", lastReview);
             if (lastReview == "" || lastReview == null || lastReview == string.Empty)
             {
 
@@ -566,9 +567,9 @@ namespace BraveVio.Views
                     var ci = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
                     if (ci == "es")
                     {
-                        title = "Unsupported iOS Version";
-                        message = "Your device appears to be jailbroken/rooted. For security reasons, this app will not run on jailbroken/rooted devices.";
-                        okButton = "OK";
+                        title = "Versión de iOS no compatible";
+                        message = "Parece que tu dispositivo tiene jailbreak o root. Por motivos de seguridad, esta app no funciona en dispositivos con jailbreak o root.";
+                        okButton = "Aceptar";
                     }
                     await DisplayAlert(title, message, okButton);
                 });

@@ -135,20 +135,34 @@ namespace Android.App
 	public enum PendingIntentFlags {
 		Mutable = 33554432,
 		OneShot = 1073741824,
+		UpdateCurrent = 134217728,
 	}
 
 	/// <summary>An intent to start an activity later (e.g. when a notification is tapped).</summary>
 	[Register ("android/app/PendingIntent")]
 	public sealed partial class PendingIntent : global::Java.Lang.Object {
+		static readonly Dictionary<(int, string?, string?, PendingIntentFlags), PendingIntent> existing = new ();
+
 		PendingIntent (Intent intent)
 		{
 			Intent = intent;
 		}
 
-		public Intent Intent { get; }
+		public Intent Intent { get; private set; }
 
+		/// <summary>As Android keeps them: one per request code, intent (action and data) and flags. An
+		/// existing one comes back as it was, or with the new intent's extras under UpdateCurrent.</summary>
 		public static PendingIntent? GetActivity (Context? context, int requestCode, Intent intent, [GeneratedEnum] PendingIntentFlags flags)
-			=> new PendingIntent (intent);
+		{
+			var key = (requestCode, intent.Action, intent.Data?.ToString (), flags & ~PendingIntentFlags.UpdateCurrent);
+			lock (existing) {
+				if (!existing.TryGetValue (key, out var pending))
+					existing [key] = pending = new PendingIntent (intent);
+				else if (flags.HasFlag (PendingIntentFlags.UpdateCurrent))
+					pending.Intent = intent;
+				return pending;
+			}
+		}
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]

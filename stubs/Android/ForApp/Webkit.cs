@@ -22,6 +22,7 @@ namespace Android.Webkit
 		readonly Dictionary<string, global::Java.Lang.Object> javascriptInterfaces = new ();
 		Engine? document;
 		string readyState = "complete";
+		readonly Thread thread = Thread.CurrentThread;
 
 		public WebView (Context? context) {}
 
@@ -36,8 +37,15 @@ namespace Android.Webkit
 
 		public WebSettings Settings { get; } = new ();
 
-		/// <summary>The URL of the current page.</summary>
-		public string? Url => current < 0 ? null : history [current];
+		/// <summary>The URL of the current page. Like Android's web view methods, only on the thread that
+		/// made the web view: another thread (a JavaScript interface's) gets a RuntimeException.</summary>
+		public string? Url {
+			get {
+				if (Thread.CurrentThread != thread)
+					throw new global::Java.Lang.RuntimeException ($"A WebView method was called on thread '{Thread.CurrentThread.Name}'. All WebView methods must be called on the same thread.");
+				return current < 0 ? null : history [current];
+			}
+		}
 
 		public WebChromeClient? WebChromeClient => webChromeClient;
 
@@ -90,11 +98,11 @@ namespace Android.Webkit
 		public void StopLoading () => loading = false;
 
 		/// <summary>Runs a script in the current page and hands its JSON-encoded result to the callback
-		/// (a JS string 'x' as "\"x\"", undefined or an error as "null"). A phone's page answers within
-		/// milliseconds, before any network reply; here the callback gets it at once.</summary>
+		/// (a JS string 'x' as "\"x\"", undefined, an error or JavaScript off as "null"). A phone's page
+		/// answers within milliseconds, before any network reply; here the callback gets it at once.</summary>
 		public void EvaluateJavascript (string script, IValueCallback? resultCallback)
 		{
-			var result = Run (script);
+			var result = Settings.JavaScriptEnabled ? Run (script) : "null";
 			resultCallback?.OnReceiveValue (new global::Java.Lang.String (result));
 		}
 
@@ -177,8 +185,9 @@ namespace Android.Webkit
 				.GroupBy (m => m.GetCustomAttribute<ExportAttribute> ()?.Name ?? m.Name)
 				.ToDictionary (g => g.Key, g => g.First ());
 
-		/// <summary>A page calls an added object's method (arguments as JSON): "" when it ran, "E" +
-		/// message when the object is gone or the method throws.</summary>
+		/// <summary>A page calls an added object's method (arguments as JSON), which runs on Android's
+		/// JavaBridge thread while the page waits: "" when it ran, "E" + message when the object is gone
+		/// or the method throws.</summary>
 		string CallInterface (string name, string method, string argsJson)
 		{
 			if (!Settings.JavaScriptEnabled || !javascriptInterfaces.TryGetValue (name, out var obj) || !JavascriptMethods (obj).TryGetValue (method, out var m))
@@ -187,13 +196,20 @@ namespace Android.Webkit
 			var ps = m.GetParameters ();
 			if (args.Length != ps.Length)
 				return "EMethod not found";
-			try {
-				m.Invoke (obj, ps.Select ((p, i) => FromJs (args [i], p.ParameterType)).ToArray ());
+			Exception? error = null;
+			var bridge = new Thread (() => {
+				try {
+					m.Invoke (obj, ps.Select ((p, i) => FromJs (args [i], p.ParameterType)).ToArray ());
+				} catch (TargetInvocationException e) {
+					error = e.InnerException;
+				}
+			}) { Name = "JavaBridge" };
+			bridge.Start ();
+			bridge.Join ();
+			if (error == null)
 				return "";
-			} catch (TargetInvocationException e) {
-				Console.WriteLine ($"[WebView] {name}.{method} threw: {e.InnerException?.Message}");
-				return "EJava exception was raised during method invocation";
-			}
+			Console.WriteLine ($"[WebView] {name}.{method} threw: {error.Message}");
+			return "EJava exception was raised during method invocation";
 		}
 
 		// A JavaScript value as the Java parameter type (Android's conversion: a non-string becomes its text).
@@ -331,10 +347,14 @@ function __json (v) {
 
 		readonly string[] resources;
 
-		public PermissionRequest (string[] resources)
+		public PermissionRequest (string[] resources, global::Android.Net.Uri? origin)
 		{
 			this.resources = resources;
+			Origin = origin;
 		}
+
+		/// <summary>The origin of the page that asks.</summary>
+		public global::Android.Net.Uri? Origin { get; }
 
 		/// <summary>What the app granted; null until it grants.</summary>
 		public string[]? Granted { get; private set; }

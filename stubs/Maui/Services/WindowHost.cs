@@ -37,6 +37,11 @@ public sealed class WindowHost : IAlertManagerSubscription
 		IPlatformApplication.Current!.Services.GetRequiredService<IMauiHandlersFactory>();
 		var host = Current = new WindowHost(context);
 		application.DescendantAdded += (_, e) => host.Added(e.Element);
+		// As on Android, a page is shown only from the main thread: another thread touching the views throws.
+		application.ModalPushing += (_, _) => {
+			if (MainLooper.Current.IsDispatchRequired)
+				throw new Java.Lang.RuntimeException("Only the original thread that created a view hierarchy can touch its views.");
+		};
 		foreach (var element in new[] { application }.Concat(application.Windows.SelectMany(w => ((IElementController)w).Descendants())))
 			host.Added(element);
 		return host;

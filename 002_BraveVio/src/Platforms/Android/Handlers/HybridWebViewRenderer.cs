@@ -171,7 +171,7 @@ namespace BraveVio.Platforms.Android.Handlers;
         }
     }
 
-    public bool IsTrustedUrl(string url)
+    public static bool IsTrustedUrl(string url)
     {
         if (string.IsNullOrEmpty(url))
             return false;
@@ -186,7 +186,7 @@ namespace BraveVio.Platforms.Android.Handlers;
             if (!System.Uri.TryCreate(url, System.UriKind.Absolute, out var uri))
                 return false;
             var scheme = uri.Scheme?.ToLowerInvariant();
-            if (scheme != "http" && scheme != "https")
+            if (scheme != "https")
                 return false;
 
             var host = uri.Host?.ToLowerInvariant() ?? string.Empty;
@@ -213,7 +213,7 @@ namespace BraveVio.Platforms.Android.Handlers;
         }
         
         string additionalText = "Cordova";
-        _finalUserAgent =  await webView.EvaluateJavaScriptAsync("navigator.userAgent") + additionalText;
+        _finalUserAgent = Control.Settings.UserAgentString + additionalText;
         Control.Settings.UserAgentString = _finalUserAgent;
     }
 

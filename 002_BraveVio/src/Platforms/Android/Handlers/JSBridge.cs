@@ -23,8 +23,8 @@ namespace BraveVio.Platforms.Android.Handlers;
         {
             try
             {
-                var currentUrl = _renderer?.Control?.Url;
-                return _renderer?.IsTrustedUrl(currentUrl) == true;
+                // The page that the main web view started last (read on the UI thread; this runs on the bridge's).
+                return HybridWebViewRenderer.IsTrustedUrl(Utils.Current_Url);
             }
             catch
             {
@@ -54,7 +54,14 @@ namespace BraveVio.Platforms.Android.Handlers;
             shareTextRequest.Uri = url;
             shareTextRequest.Title = "Share";
 
-            await share.RequestAsync(shareTextRequest);
+            try
+            {
+                await share.RequestAsync(shareTextRequest);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Error in shareData: " + ex.Message);
+            }
         }
 
         [global::Android.Webkit.JavascriptInterface][Export("shareData")]

@@ -42,10 +42,10 @@ namespace BraveVio.Platforms.Android.Handlers
                 {
                     Console.WriteLine("Processing resource: " + resource);
                     // Handle camera permission requests from webview
-                    if (resource.Equals(PermissionRequest.ResourceVideoCapture, StringComparison.OrdinalIgnoreCase))
+                    if (resource.Equals(PermissionRequest.ResourceVideoCapture, StringComparison.OrdinalIgnoreCase) && HybridWebViewRenderer.IsTrustedUrl(request?.Origin?.ToString()))
                     {
-                        Console.WriteLine("Camera permission requested by webview - granting immediately");
-                        request?.Grant(request?.GetResources());
+                        Console.WriteLine("Camera permission requested by webview - granting the camera only");
+                        request?.Grant(new[] { PermissionRequest.ResourceVideoCapture });
                         return;
                     }
                 }

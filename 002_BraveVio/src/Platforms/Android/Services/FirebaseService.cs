@@ -132,7 +132,7 @@ namespace BraveVio.Platforms.Android.Services
             PendingIntentFlags flags = OperatingSystem.IsOSPlatformVersionAtLeast("android", 31, 0, 0, 0) ? PendingIntentFlags.Mutable : PendingIntentFlags.OneShot;
 
 
-            var pendingIntent = PendingIntent.GetActivity(this, MainActivity.NotificationID, intent, flags);
+            var pendingIntent = PendingIntent.GetActivity(this, MainActivity.NotificationID, intent, flags | PendingIntentFlags.UpdateCurrent);
 
             NotificationCompat.Builder? builder = new NotificationCompat.Builder(this, MainActivity.Channel_ID)
                 .SetContentTitle(title)
