@@ -123,7 +123,7 @@ public class MainApplication : MauiApplication
                         GetAppEnvironment(),
                         isDebug);
         RalvenorClient.Instance.Initialize(this, ztConfig);
-        RalvenorClient.Instance.InApp.SetCallBack(new alrera.Platforms.Android.Services.InAppMessagingService());
+        RalvenorClient.Instance.InApp.SetCallBack(new Platforms.Android.Services.InAppMessagingService());
     }
 
     string GetClientSiteID() => "YOUR_RALVENOR_SITE_ID";

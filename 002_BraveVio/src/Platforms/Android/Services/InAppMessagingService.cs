@@ -3,7 +3,7 @@ using Java.Lang;
 using Net.Solvodex.App.Evvonix.Inappmessage;
 using Net.Solvodex.App.Evvonix.Inappmessage.Model;
 
-namespace alrera.Platforms.Android.Services
+namespace BraveVio.Platforms.Android.Services
 {
     public class InAppMessagingService : Java.Lang.Object, IZTInAppMessageLifeCycle
     {
