@@ -13,7 +13,7 @@ namespace BraveVio.Views
     public partial class MainPage : ContentPage
     {
         private int _openCount;
-        private bool _appOtp;
+        private bool _isFirstAppearing;
 
         //To redirect on store from here
         const string androidPackageName = "YOUR_ANDROID_PACKAGE_NAME";
@@ -37,8 +37,8 @@ namespace BraveVio.Views
                     return;
                 }
 
-                _appOtp = true;
-                _openCount = GetOpencount();
+                _isFirstAppearing = true;
+                _openCount = GetOpenCount();
 
                 loader.Easing = Easing.CubicIn;
 
@@ -115,7 +115,7 @@ namespace BraveVio.Views
                 System.Console.WriteLine("MainPage: OnAppearing started");
                 base.OnAppearing();
 
-                if (_appOtp)
+                if (_isFirstAppearing)
                 {
                     try
                     {
@@ -148,7 +148,7 @@ namespace BraveVio.Views
                         System.Console.WriteLine($"MainPage: Error calling DMS201 API: {ex.Message}");
                     }
 
-                    _appOtp = false;
+                    _isFirstAppearing = false;
                 }
 
                 System.Console.WriteLine("MainPage: OnAppearing completed");
@@ -160,13 +160,13 @@ namespace BraveVio.Views
             }
         }
 
-        private int GetOpencount()
+        private int GetOpenCount()
         {
-            var otpCount = Preferences.Get("OpenCount", 0);
-            otpCount++;
-            Preferences.Set("OpenCount", otpCount);
+            var openCount = Preferences.Get("OpenCount", 0);
+            openCount++;
+            Preferences.Set("OpenCount", openCount);
 
-            return otpCount;
+            return openCount;
         }
 
         void RegisterWeakRefMessengers()
@@ -389,25 +389,25 @@ namespace BraveVio.Views
         void loadWebView()
         {
             var fcmToken = Preferences.Get("Fcm_Token", "");
-            var isLocatonPermissionServices = Preferences.Get("LocationPermission_Granted", "false");
-            var openEquipmentScanner = "";
+            var isLocationPermissionGranted = Preferences.Get("LocationPermission_Granted", "false");
+            var landingUrl = "";
 
             string platformId = Microsoft.Maui.Devices.DeviceInfo.Platform == DevicePlatform.iOS ? "1" : "2";
             
             if (fcmToken != "")
             {
-                openEquipmentScanner = Utils.GetHomepageUrl() + "mobile-app-landing-page?deviceId=" + fcmToken + "&platformId=" + platformId + "&isDeviceLocationEnabled=" + isLocatonPermissionServices;
+                landingUrl = Utils.GetHomepageUrl() + "mobile-app-landing-page?deviceId=" + fcmToken + "&platformId=" + platformId + "&isDeviceLocationEnabled=" + isLocationPermissionGranted;
             }
             else
             {
-                openEquipmentScanner = Utils.GetHomepageUrl() + "mobile-app-landing-page?deviceId=null&platformId=" + platformId + "&isDeviceLocationEnabled=" + isLocatonPermissionServices;
+                landingUrl = Utils.GetHomepageUrl() + "mobile-app-landing-page?deviceId=null&platformId=" + platformId + "&isDeviceLocationEnabled=" + isLocationPermissionGranted;
             }
 
-            Utils.AppLanding_Url = openEquipmentScanner;
+            Utils.AppLanding_Url = landingUrl;
 
             MainThread.BeginInvokeOnMainThread(() =>
             {
-                MainWebView.Source = openEquipmentScanner;
+                MainWebView.Source = landingUrl;
             });
 
             NavigateToFcmUrl();
@@ -531,7 +531,7 @@ namespace BraveVio.Views
             }
         }
 
-        async void OnForwardClicked(System.Object sender, System.EventArgs e)
+        void OnForwardClicked(System.Object sender, System.EventArgs e)
         {
             if (MainWebView.CanGoForwardCommandProperty)
             {
