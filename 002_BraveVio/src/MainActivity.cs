@@ -92,17 +92,15 @@ public class MainActivity : MauiAppCompatActivity
 
         if (requestCode == MyWebChromeClient.filechooser)
         {
-            if (MyWebChromeClient.message != null)
+            if (MyWebChromeClient.fileChooserCallback != null)
             {
                 if (data != null)
                 {
-                    var tempMessage = MyWebChromeClient.message;
-                    Java.Lang.Object[]? tempFormattedArguments = WebChromeClient.FileChooserParams.ParseResult((int)resultCode, data);                    
-                    tempMessage.OnReceiveValue(tempFormattedArguments);
+                    MyWebChromeClient.fileChooserCallback.OnReceiveValue(WebChromeClient.FileChooserParams.ParseResult((int)resultCode, data));
                 }
                 else
                 {
-                    MyWebChromeClient.message.OnReceiveValue(null);
+                    MyWebChromeClient.fileChooserCallback.OnReceiveValue(null);
                 }
             }
         }
@@ -113,8 +111,7 @@ public class MainActivity : MauiAppCompatActivity
         //This function is being used to get the registration ID. used to sending the push notification through token.
         try
         {
-            var tokenTask = FirebaseMessaging.Instance.GetToken();
-            var token = await tokenTask;
+            var token = await FirebaseMessaging.Instance.GetToken();
             if (token != null)
             {
                 string? deviceToken = token.ToString();
@@ -190,7 +187,7 @@ public class MainActivity : MauiAppCompatActivity
         {
             if (intent.Data != null)
             {
-                var parameter = intent?.Data?.ToString();
+                var parameter = intent.Data.ToString();
                 if (parameter != null)
                 {
                     OpenDeepLink(parameter);
@@ -263,15 +260,14 @@ public class MainActivity : MauiAppCompatActivity
     void OpenDeepLink(string message)
     {
         // House ads deeplink redirects
-        var strMessage = message.ToString();
-        if (strMessage.Contains("com.sampleco.samplemobile.mobileredirects") == true)
+        if (message.Contains("com.sampleco.samplemobile.mobileredirects") == true)
         {
-            ChkAndOpenDeeplinkUrl(strMessage);
+            ChkAndOpenDeeplinkUrl(message);
         }
         // Venmo deeplink response
-        else if (strMessage.Contains("com.sampleco.samplemobile.payments") == true)
+        else if (message.Contains("com.sampleco.samplemobile.payments") == true)
         {
-            ChkAndSetVenmoResponse(strMessage);
+            ChkAndSetVenmoResponse(message);
         }
     }
 
@@ -291,14 +287,13 @@ public class MainActivity : MauiAppCompatActivity
 
     void ChkAndSetVenmoResponse(string urlString)
     {
-        var Q = "#";
-        if (urlString.Contains(Q))
+        var signHash = "#";
+        if (urlString.Contains(signHash))
         {
-            var parms = urlString.Split(Q);
+            var parms = urlString.Split(signHash);
             if (parms != null && parms.Length > 1)
             {
-                var sendUrl = "";
-                sendUrl = Utils.GetHomepageUrl() + "venmoResponse?" + parms[1];
+                var sendUrl = Utils.GetHomepageUrl() + "venmoResponse?" + parms[1];
                 WeakReferenceMessenger.Default.Send(new MsgHiddenWebviewUrl(sendUrl));
             }
         }

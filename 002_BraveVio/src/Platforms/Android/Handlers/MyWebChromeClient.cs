@@ -9,7 +9,7 @@ namespace BraveVio.Platforms.Android.Handlers
 {
     class MyWebChromeClient : WebChromeClient
     {
-        public static IValueCallback? message;
+        public static IValueCallback? fileChooserCallback;
         public static int filechooser = 1;
 
         public override bool OnShowFileChooser(global::Android.Webkit.WebView webView, IValueCallback filePathCallback, FileChooserParams fileChooserParams)
@@ -20,7 +20,7 @@ namespace BraveVio.Platforms.Android.Handlers
                 intent.AddCategory(Intent.CategoryOpenable);
                 intent.SetType("*/*");
                 Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.StartActivityForResult(Intent.CreateChooser(intent, "File Chooser"), filechooser);
-                message = filePathCallback;
+                fileChooserCallback = filePathCallback;
 
                 return true;
             }
