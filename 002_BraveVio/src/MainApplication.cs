@@ -326,8 +326,7 @@ public class MainApplication : MauiApplication
                 null
             );
 
-            var ralvenorClient = RalvenorClient.Instance;
-            ralvenorClient.User.UpdateUser(updatedUser);
+            RalvenorClient.Instance.User.UpdateUser(updatedUser);
         }
         catch (System.Exception)
         {

@@ -26,7 +26,7 @@ namespace BraveVio.Platforms.Android.Services
             
             if (Preferences.ContainsKey("Fcm_Token"))
             {
-                if (token.ToUpper().Trim() == Preferences.Get("Fcm_Token", "").ToString().ToUpper().Trim())
+                if (token.ToUpper().Trim() == Preferences.Get("Fcm_Token", "").ToUpper().Trim())
                 {
                     return;
                 }
@@ -51,10 +51,6 @@ namespace BraveVio.Platforms.Android.Services
         public override void OnMessageReceived(RemoteMessage message)
         {
             base.OnMessageReceived(message);
-
-            foreach (KeyValuePair<string, string> d in message.Data)
-            {
-            }
 
             if (this.ApplicationContext != null)
             {
@@ -88,8 +84,8 @@ namespace BraveVio.Platforms.Android.Services
                     Notification? n = root?.notification;
                     if (n != null)
                     {
-                        message = n?.body;
-                        title = n?.title;
+                        message = n.body;
+                        title = n.title;
                         if (gcmString.Contains("GCM"))
                         {
                             GCMRoot deserializedGCM = JsonConvert.DeserializeObject<GCMRoot>(gcmString);
@@ -103,7 +99,7 @@ namespace BraveVio.Platforms.Android.Services
                                     {
                                         if (root.notification?.click_action != null)
                                         {
-                                            gcmUrl = root.notification.click_action.ToString();
+                                            gcmUrl = root.notification.click_action;
                                         }
                                     }
                                 }
@@ -111,7 +107,7 @@ namespace BraveVio.Platforms.Android.Services
                         }
                         else
                         {
-                            gcmUrl = n?.click_action;
+                            gcmUrl = n.click_action;
                         }
                         if (gcmUrl != null && gcmUrl != "")
                         {
