@@ -18,7 +18,6 @@ using BraveVio.Helpers;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.Communication;
 using System.Diagnostics;
-using Microsoft.Maui.Handlers;
 using Android.Content.PM;
 using Org.Json;
 using Microsoft.Extensions.Options;
@@ -31,7 +30,7 @@ namespace BraveVio.Platforms.Android.Handlers
         HybridWebViewRenderer _renderer;
         public CustomWebClient(HybridWebViewRenderer renderer)
         {
-            _renderer = renderer ?? throw new ArgumentNullException("renderer");
+            _renderer = renderer ?? throw new ArgumentNullException(nameof(renderer));
         }
 
         public override void OnPageFinished(global::Android.Webkit.WebView view, string url)
@@ -211,16 +210,11 @@ namespace BraveVio.Platforms.Android.Handlers
             }
         }
 
-        public override bool ShouldOverrideUrlLoading(global::Android.Webkit.WebView view, string request)
+        public override bool ShouldOverrideUrlLoading(global::Android.Webkit.WebView view, string url)
         {
             try
             {
-                string url = "";
-                if (request != null)
-                {
-                    url = request.ToString();
-                }
-                return VenmoButtonClicked(url);
+                return VenmoButtonClicked(url ?? "");
             }
             catch (Exception E)
             {

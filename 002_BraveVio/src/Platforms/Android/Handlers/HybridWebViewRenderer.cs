@@ -18,7 +18,6 @@ using PManager = Android.Content.PM;
 using RalvenorApplication = Net.Solvodex.App.Evvonix.RalvenorClient;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls.Platform;
-using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using BraveVio.CustomControls;
 using Android.Util;
 using AndroidX.WebKit;
@@ -92,7 +91,7 @@ namespace BraveVio.Platforms.Android.Handlers;
             }
 
             ConfigureJavaScriptForUrl(webView.Uri);
-            InitializeCommands((HybridWebView)e.NewElement);
+            InitializeCommands(webView);
 
             webView.EvaluateJavaScriptAsync = async (script) =>
             {
@@ -212,8 +211,7 @@ namespace BraveVio.Platforms.Android.Handlers;
             return;
         }
         
-        string additionalText = "Cordova";
-        _finalUserAgent = Control.Settings.UserAgentString + additionalText;
+        _finalUserAgent = Control.Settings.UserAgentString + "Cordova";
         Control.Settings.UserAgentString = _finalUserAgent;
     }
 
@@ -227,7 +225,7 @@ namespace BraveVio.Platforms.Android.Handlers;
                 string appUrl = "qa.www.bravevio.example/mobile-app-landing-page";
                 cm?.SetAcceptCookie(true);
                 cm?.SetAcceptThirdPartyCookies(webView, true);
-                cm?.SetCookie(appUrl, "venmoEnabled=" + (isPackageInstalled("com.venmo") ? "true" : "false"));
+                cm?.SetCookie(appUrl, "venmoEnabled=" + (IsPackageInstalled("com.venmo") ? "true" : "false"));
                 cm?.Flush();
             }
             else
@@ -235,14 +233,14 @@ namespace BraveVio.Platforms.Android.Handlers;
                 string appUrl = App.Environment + "www.bravevio.example";
                 cm?.SetAcceptCookie(true);
                 cm?.SetAcceptThirdPartyCookies(webView, true);
-                cm?.SetCookie(appUrl, "venmoEnabled=" + (isPackageInstalled("com.venmo") ? "true" : "false"));
+                cm?.SetCookie(appUrl, "venmoEnabled=" + (IsPackageInstalled("com.venmo") ? "true" : "false"));
                 cm?.Flush();
             }
 
         }
     }
 
-    bool isPackageInstalled(string packageName)
+    bool IsPackageInstalled(string packageName)
     {
         try
         {
@@ -287,7 +285,7 @@ namespace BraveVio.Platforms.Android.Handlers;
         }
         catch (System.Exception ex)
         {
-            System.Console.WriteLine("HybridWebView_PropertyChanged webview uri " + ex.Message);
+            System.Console.WriteLine("InitializeCommands " + ex.Message);
         }
     }
 

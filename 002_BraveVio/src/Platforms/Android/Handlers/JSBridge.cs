@@ -41,7 +41,6 @@ namespace BraveVio.Platforms.Android.Handlers;
                 Console.WriteLine("❌ onUserSignedOut blocked: untrusted origin");
                 return;
             }
-            var context = global::Android.App.Application.Context;
             BraveVio.Services.RalvenorUserService.EndSession();
         }
         
@@ -73,7 +72,7 @@ namespace BraveVio.Platforms.Android.Handlers;
         [global::Android.Webkit.JavascriptInterface][Export("onUserSignedIn")]
         public void onUserSignedIn(string gcid)
         {
-            Console.WriteLine("🎯 JSBridge.SendGCID called with: " + gcid);
+            Console.WriteLine("🎯 JSBridge.onUserSignedIn called with: " + gcid);
             
             if (!IsCallFromTrustedOrigin())
             {
@@ -86,7 +85,6 @@ namespace BraveVio.Platforms.Android.Handlers;
                 // Use the renderer's main thread method
                 _renderer.OnGCIDReceived(gcid);
 
-                var context = global::Android.App.Application.Context;
                 BraveVio.Services.RalvenorUserService.StartSession(gcid);
             }
             else
@@ -145,12 +143,12 @@ namespace BraveVio.Platforms.Android.Handlers;
                 }
                 MainThread.BeginInvokeOnMainThread(async () =>
                 {
-                    var status = await Permissions.RequestAsync<Permissions.Camera>();
+                    await Permissions.RequestAsync<Permissions.Camera>();
                 });
             }
             catch (Exception E)
             {
-                Console.WriteLine("Error in onDigitalOrderForm: " + E.Message);
+                Console.WriteLine("Error in onOpenDigitalOrderForm: " + E.Message);
             }
         }
 
