@@ -9,13 +9,13 @@ public partial class App : Application
 
     public App()
     {
-        SetAppThemelight();
+        SetAppThemeLight();
         InitializeComponent();
        
 
         SetMainPage();
     }
-    private void SetAppThemelight()
+    private void SetAppThemeLight()
     {
         if (Application.Current != null)
         {
