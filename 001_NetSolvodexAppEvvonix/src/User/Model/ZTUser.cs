@@ -65,9 +65,9 @@ namespace Net.Solvodex.App.Evvonix.User.Model
             try {
                 // The default constructor passes no arguments, hence "()V" and a null argument
                 // pointer for both steps.
-                var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
                 // The handle must be attached before FinishCreateInstance runs on this instance.
-                SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             } finally {
             }
