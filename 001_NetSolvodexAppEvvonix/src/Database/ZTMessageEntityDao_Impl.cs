@@ -136,16 +136,16 @@ namespace Net.Solvodex.App.Evvonix.Database
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.database']/class[@name='ZTMessageEntityDao_Impl']/method[@name='insert' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		[Register ("insert", "(Ljava/lang/Object;)J", "")]
-		public unsafe long Insert (global::Java.Lang.Object? cacheEntity)
+		public unsafe long Insert (global::Java.Lang.Object? messageEntity)
 		{
 			const string __id = "insert.(Ljava/lang/Object;)J";
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((cacheEntity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheEntity).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((messageEntity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) messageEntity).Handle);
 				// The long comes back unchanged from the Java insert method.
 				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (cacheEntity);
+				global::System.GC.KeepAlive (messageEntity);
 			}
 		}
 

@@ -35,7 +35,7 @@ public partial interface IZTUserManager : global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.user']/interface[@name='ZTUserManager']/method[@name='setAppSetId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[global::Android.Runtime.Register ("setAppSetId", "(Ljava/lang/String;)V", "GetSetAppSetId_Ljava_lang_String_Handler:Net.Solvodex.App.Evvonix.User.IZTUserManagerInvoker, JalbeRia", GenerateJavaPeer=false)]
-	unsafe void SetAppSetId (string mtid);
+	unsafe void SetAppSetId (string appSetId);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='net.solvodex.app.evvonix.user']/interface[@name='ZTUserManager']/method[@name='syncDeviceDetails' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 	[global::Android.Runtime.Register ("syncDeviceDetails", "(Landroid/content/Context;)V", "GetSyncDeviceDetails_Landroid_content_Context_Handler:Net.Solvodex.App.Evvonix.User.IZTUserManagerInvoker, JalbeRia", GenerateJavaPeer=false)]
@@ -258,24 +258,24 @@ internal class IZTUserManagerInvoker : global::Java.Lang.Object, IZTUserManager 
 		return cb_setAppSetId_SetAppSetId_Ljava_lang_String_;
 	}
 
-	static void n_SetAppSetId_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_mtid)
+	static void n_SetAppSetId_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_appSetId)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Net.Solvodex.App.Evvonix.User.IZTUserManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var mtid = global::Android.Runtime.JNIEnv.GetString (native_mtid, JniHandleOwnership.DoNotTransfer)!;
-		__this.SetAppSetId (mtid);
+		var appSetId = global::Android.Runtime.JNIEnv.GetString (native_appSetId, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetAppSetId (appSetId);
 	}
 
-	public unsafe void SetAppSetId (string mtid)
+	public unsafe void SetAppSetId (string appSetId)
 	{
 		// Same ownership rule as SetAdvertisementId: the local reference is created here and freed
 		// in finally.
-		IntPtr native_mtid = global::Android.Runtime.JNIEnv.NewString (mtid);
+		IntPtr native_appSetId = global::Android.Runtime.JNIEnv.NewString (appSetId);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_mtid);
+			__args [0] = new JniArgumentValue (native_appSetId);
 			_members_net_solvodex_app_evvonix_user_ZTUserManager.InstanceMethods.InvokeAbstractVoidMethod ("setAppSetId.(Ljava/lang/String;)V", this, __args);
 		} finally {
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_mtid);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_appSetId);
 		}
 	}
 

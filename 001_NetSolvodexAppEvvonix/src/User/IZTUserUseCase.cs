@@ -14,7 +14,7 @@ public partial interface IZTUserUseCase : global::Java.Interop.IJavaPeerable {
 	/// and invocation must both use the full Java name.
 	/// </summary>
 	[global::Android.Runtime.Register ("updateUser-gIAlu-s", "(Lnet/solvodex/app/evvonix/user/model/ZTUser;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpdateUser_Lnet_solvodex_app_evvonix_user_model_ZTUser_Lkotlin_coroutines_Continuation_Handler:Net.Solvodex.App.Evvonix.User.IZTUserUseCaseInvoker, JalbeRia", GenerateJavaPeer=false)]
-	global::Java.Lang.Object? UpdateUser (global::Net.Solvodex.App.Evvonix.User.Model.ZTUser? ZTUser, global::Kotlin.Coroutines.IContinuation? p1);
+	global::Java.Lang.Object? UpdateUser (global::Net.Solvodex.App.Evvonix.User.Model.ZTUser? user, global::Kotlin.Coroutines.IContinuation? p1);
 }
 
 public partial interface IZTUserUseCase : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
@@ -56,20 +56,20 @@ internal class IZTUserUseCaseInvoker : global::Java.Lang.Object, IZTUserUseCase 
 	/// Called when Java invokes the use case on a managed implementation. Both arguments are
 	/// borrowed references, so neither is transferred.
 	/// </summary>
-	static nint n_UpdateUser_Lnet_solvodex_app_evvonix_user_model_ZTUser_Lkotlin_coroutines_Continuation_ (nint jnienv, nint native__this, nint native_ZTUser, nint native_p1)
+	static nint n_UpdateUser_Lnet_solvodex_app_evvonix_user_model_ZTUser_Lkotlin_coroutines_Continuation_ (nint jnienv, nint native__this, nint native_user, nint native_p1)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Net.Solvodex.App.Evvonix.User.IZTUserUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var ZTUser = global::Java.Lang.Object.GetObject<global::Net.Solvodex.App.Evvonix.User.Model.ZTUser> (native_ZTUser, JniHandleOwnership.DoNotTransfer)!;
+		var user = global::Java.Lang.Object.GetObject<global::Net.Solvodex.App.Evvonix.User.Model.ZTUser> (native_user, JniHandleOwnership.DoNotTransfer)!;
 		var p1 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.UpdateUser (ZTUser, p1));
+		return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.UpdateUser (user, p1));
 	}
 
-	public unsafe global::Java.Lang.Object? UpdateUser (global::Net.Solvodex.App.Evvonix.User.Model.ZTUser? ZTUser, global::Kotlin.Coroutines.IContinuation? p1)
+	public unsafe global::Java.Lang.Object? UpdateUser (global::Net.Solvodex.App.Evvonix.User.Model.ZTUser? user, global::Kotlin.Coroutines.IContinuation? p1)
 	{
 		try {
 			// Two slots, in Java parameter order: the user first, then the continuation.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((ZTUser == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ZTUser).Handle);
+			__args [0] = new JniArgumentValue ((user == null) ? IntPtr.Zero : ((global::Java.Lang.Object) user).Handle);
 			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			// This is a suspend function, so the returned Object is either the result or the
 			// coroutine-suspended marker, with the result delivered through p1.
@@ -78,7 +78,7 @@ internal class IZTUserUseCaseInvoker : global::Java.Lang.Object, IZTUserUseCase 
 		} finally {
 			// Both peers stay reachable until the Java call returns. Dropping either KeepAlive
 			// could let that handle be collected mid-call.
-			global::System.GC.KeepAlive (ZTUser);
+			global::System.GC.KeepAlive (user);
 			global::System.GC.KeepAlive (p1);
 		}
 	}
