@@ -59,7 +59,7 @@ namespace Net.Solvodex.App.Evvonix.Logger {
 		internal ZTLogger (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
-		/// Declared before the members that use it, but static field initializers run before any
+		/// Declared after members that use it, but static field initializers run before any
 		/// static or instance use anyway.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("net/solvodex/app/evvonix/logger/ZTLogger", typeof (ZTLogger));

@@ -4,8 +4,8 @@ using Java.Interop;
 
 namespace Net.Solvodex.App.Evvonix.Network{
 	/// <summary>
-	/// The Java class is ZTRestClientKt, not the file's name; the registration string must follow
-	/// the Java name.
+	/// The Java class is ZTRestClientKt, not the Kotlin file's name; the registration string must
+	/// follow the Java name.
 	/// </summary>
 	[global::Android.Runtime.Register ("net/solvodex/app/evvonix/network/ZTRestClientKt", DoNotGenerateAcw=true)]
 	public sealed class ZTRestClientKt : global::Java.Lang.Object {

@@ -67,7 +67,7 @@ namespace Net.Solvodex.App.Evvonix.Inappmessage.Inappcomponent
 
 		/// <summary>
 		/// The runtime uses this to wrap a Java instance it already has, such as one returned from
-		/// Layout or Copy.
+		/// Copy.
 		/// </summary>
 		internal ZTTemplateConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

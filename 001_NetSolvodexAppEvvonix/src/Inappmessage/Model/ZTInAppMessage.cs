@@ -144,7 +144,7 @@ namespace Net.Solvodex.App.Evvonix.Inappmessage.Model
 			[Register ("getImages", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getImages.()Ljava/util/List;";
-				// The returned list wraps the Java list that Java returned. The shown code makes
+				// The returned list wraps the Java list that Java returned and makes
 				// no copy of it.
 				return JavaList<string>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}

@@ -46,8 +46,8 @@ namespace Net.Solvodex.App.Evvonix.User.Model {
 		}
 
 		/// <summary>
-		/// The runtime uses this to wrap a Java object that already exists, such as the results of
-		/// GetObject in Copy or SubscriptionStatus. The transfer value says whether the wrapper
+		/// The runtime uses this to wrap a Java object that already exists, such as the result of
+		/// GetObject in Copy. The transfer value says whether the wrapper
 		/// takes over the given reference.
 		/// </summary>
 		internal ZTContactAdditionalInfo (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
