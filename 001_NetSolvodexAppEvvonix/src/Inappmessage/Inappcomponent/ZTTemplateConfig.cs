@@ -108,7 +108,7 @@ namespace Net.Solvodex.App.Evvonix.Inappmessage.Inappcomponent
 				global::System.GC.KeepAlive (zTTextStyles);
 				global::System.GC.KeepAlive (zTImageStyles);
 				global::System.GC.KeepAlive (layout);
-				if (componentOrder is not null) global::System.GC.KeepAlive (componentOrder);
+				global::System.GC.KeepAlive (componentOrder);
 				// These two local references were created in this method. They are released on
 				// every path, including when the Java constructor throws, so repeated construction
 				// cannot fill the local reference table.
@@ -226,7 +226,7 @@ namespace Net.Solvodex.App.Evvonix.Inappmessage.Inappcomponent
 				global::System.GC.KeepAlive (zTTextStyles);
 				global::System.GC.KeepAlive (zTImageStyles);
 				global::System.GC.KeepAlive (layout);
-				if (componentOrder is not null) global::System.GC.KeepAlive (componentOrder);
+				global::System.GC.KeepAlive (componentOrder);
 				// The same release rule as the constructor applies: both local references are
 				// dropped even when the Java call throws.
 				JNIEnv.DeleteLocalRef (native_zTTextStyles);

@@ -28,8 +28,7 @@ namespace Net.Solvodex.App.Evvonix.Inappmessage.Model
 			/// </summary>
 			global::Java.Lang.Object?[]? global::Android.OS.IParcelableCreator.NewArray (int size)
 			{
-				var __ret = NewArray (size);
-				return __ret;
+				return NewArray (size);
 			}
 
 			/// <summary>
